@@ -711,8 +711,8 @@ public class VO9
 	public virtual void F5andF6Callback(string inPartNumber, short inInt)
 	{
 		
-		VO9_Part.openFile();
-		VO9_Bin.openFile();
+		global::VO9_Part.openFile();
+		global::VO9_Bin.openFile();
 		
 		VO9_Bin VO9_Bin = new VO9_Bin();
 		VO9_Bin.setPartNumber(inPartNumber);
@@ -963,6 +963,7 @@ public class VO9
 		
 		
 		System.IO.StreamWriter myStreamWriter = System.IO.File.CreateText(fileName);
+		myStreamWriter.NewLine = "\r\n";
 		
 		multiList1.Clear();
 		int counter = 0;
@@ -2702,6 +2703,7 @@ public class VO9
 						myVO9_Bin.get5YTDString()
 						);
 					VO9_Bin.deletePart(myVO9_Bin, ProgressBarGUI);
+					counter = counter - 1; 		//Reset the counter to look at the same row again
 				}
 			}
 			else
@@ -2721,6 +2723,7 @@ public class VO9
 					myVO9_Bin.get5YTDString()
 					);
 				VO9_Bin.deletePart(myVO9_Bin, ProgressBarGUI);
+				counter = counter - 1; 		//Reset the counter to look at the same row again
 			}
 		}
 		VO9_Part.closeFile();

@@ -206,6 +206,7 @@ public partial class VO9_GUI : Form {
 	internal System.Windows.Forms.Button buttonF10;
 	internal System.Windows.Forms.MenuItem menuItemMinMax;
 	internal System.Windows.Forms.MenuItem menuItemHelpIxvovoWeb;
+	internal System.Windows.Forms.MenuItem menuItemHelpSeldelin;
 	internal System.Windows.Forms.MenuItem menuItemExport;
 	internal System.Windows.Forms.MenuItem menuItemInfoLine;
 	internal System.Windows.Forms.MenuItem menuItemView;

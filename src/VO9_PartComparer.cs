@@ -5,7 +5,7 @@ public class VO9_PartComparer: IComparer
   public virtual int Compare(object x, object y)
   {
 
-    return (Hug.ASCIICompare(((byte[])x), ((byte[])y), 4, 9));
+    return (Hug.ASCIICompare(((byte[])x), ((byte[])y), 0, 15));
 
   } //end method compare
 
