@@ -14,65 +14,64 @@ public class VO9_Files
 	private const int myWindowMax = 20;
 	private const int myTrialStep = 50;
 
-	private static string myDirectory = currentFolder();
-	private static string myPriceName = "VO9PRICE.TXT";
-	private static string myStockName = "VO9STOCK.DAT";
-	private static string mySuperName = "VO9SUPER.TXT";
-	private static string myAfterName = "VO9AFTER.TXT";
-	private static string myInverName = "VO9INVER.TXT";
+	private static string myDirectory;
+	private static string myPriceName;
+	private static string myStockName;
+	private static string mySuperName;
+	private static string myAfterName;
+	private static string myInverName;
 	private static string myMgfName   = "MGF.TXT";
 	private static string myQdiscName = "VO9QDISC.TXT";
-	private static string myPrintName = "";
+	private static string myPrintName;
 
-	private static string myPassword    = "";
-	private static string myCompanyName = "";
+	private static string myPassword;
+	private static string myCompanyName;
 	private static bool mySounds;
 	private static bool mySoundTicks;
 	private static bool myDetails;
-	private static int myHertz       = 800;
-	private static int myColor       = 0;
-	private static int myBackg       = 16777215;
-	private static int myAccentColor = 255;
-	private static char mySecurity   = 'N';
-	private static bool myListBased  = true;
+	private static int myHertz;
+	private static int myColor;
+	private static int myBackg;
+	private static int myAccentColor;
+	private static char mySecurity;
+	private static bool myListBased;
 
-	// Retail preset: every range from 0.01 up, list times 100 / 100, plus 0.00
-	private static decimal[] myCustomR       = { 0.01m, 0.01m, 0.01m, 0.01m, 0.01m, 0.01m, 0.01m, 0.01m, 0.01m, 0.01m };
-	private static decimal[] myCustomPercent = { 100m, 100m, 100m, 100m, 100m, 100m, 100m, 100m, 100m, 100m };
-	private static decimal[] myCustomDivisor = { 100m, 100m, 100m, 100m, 100m, 100m, 100m, 100m, 100m, 100m };
-	private static decimal[] myCustomFlat    = { 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m, 0m };
-	private static decimal myMinimumPrice = 0.00m;
-	private static decimal myRoundCents   = 0.01m;
+	private static decimal[] myCustomR       = new decimal[10];
+	private static decimal[] myCustomPercent = new decimal[10];
+	private static decimal[] myCustomDivisor = new decimal[10];
+	private static decimal[] myCustomFlat    = new decimal[10];
+	private static decimal myMinimumPrice;
+	private static decimal myRoundCents;
 
 	private static bool myShowDetails;
-	private static bool myShowDetailsInfo    = true;
-	private static bool myShowDetailsHistory = true;
-	private static bool myShowDetailsPrices  = true;
-	private static bool myShowDetailsMinMax  = true;
-	private static bool myShowAftermarket    = true;
+	private static bool myShowDetailsInfo;
+	private static bool myShowDetailsHistory;
+	private static bool myShowDetailsPrices;
+	private static bool myShowDetailsMinMax;
+	private static bool myShowAftermarket;
 	private static bool myShowRevSS;
 	private static bool myShowPictures;
 	private static bool myCropPictures;
 	private static bool myAutomaticFontSize;
-	private static int myTilePictures = 5;
-	private static int myPictureSize  = 190;
-	private static int myFontSize     = 11;
-	private static int myLocationX    = 0;
-	private static int myLocationY    = 0;
-	private static int mySizeX        = 604;
-	private static int mySizeY        = 424;
-	private static int myLocationXEdit = 20;
-	private static int myLocationYEdit = 20;
+	private static int myTilePictures;
+	private static int myPictureSize;
+	private static int myFontSize;
+	private static int myLocationX;
+	private static int myLocationY;
+	private static int mySizeX;
+	private static int mySizeY;
+	private static int myLocationXEdit;
+	private static int myLocationYEdit;
 	private static int myMinSizeX     = 100;
 	private static int myMinSizeY     = 100;
 
 	private static int myPartLookupCount;
-	private static int myPartLookupCountLimit  = myTrialStep;
-	private static int myPartPictureCountLimit = myTrialStep;
-	private static string myFirstUseDate = DateTime.Now.ToString();
-	private static string myLastUseDate  = "";
-	private static string myLicenseDate  = "";
-	private static string mySerial       = "";
+	private static int myPartLookupCountLimit;
+	private static int myPartPictureCountLimit;
+	private static string myFirstUseDate;
+	private static string myLastUseDate;
+	private static string myLicenseDate;
+	private static string mySerial;
 
 	public VO9_Files()
 	{
@@ -741,71 +740,64 @@ public class VO9_Files
 
 	private static void loadSetup()
 	{
-		string folder = getString("Directory", "");
-		if (folder.Trim().Length > 0) Directory = folder;
-		myPriceName = getString("PriceName", myPriceName);
-		myStockName = getString("StockName", myStockName);
-		mySuperName = getString("SuperName", mySuperName);
-		myAfterName = getString("AfterName", myAfterName);
-		myInverName = getString("InverName", myInverName);
-		myPrintName = getString("PrintName", myPrintName);
-		myPassword = getString("Password", myPassword);
-		myCompanyName = getString("CompanyName", myCompanyName);
-		mySounds = getBool("Sounds", mySounds);
-		mySoundTicks = getBool("SoundTicks", mySoundTicks);
-		myHertz = getInt("Hertz", myHertz);
-		myDetails = getBool("Details", myDetails);
-		myColor = getInt("Color", myColor);
-		myBackg = getInt("Backg", myBackg);
-		myAccentColor = getInt("AccentColor", myAccentColor);
-		mySecurity = getString("Security", "N").Trim().ToUpper().StartsWith("Y") ? 'Y' : 'N';
-		myListBased = getBool("ListBased", myListBased);
+		myDirectory = withSeparator(getString("Directory", Environment.CurrentDirectory));
+		myPriceName = getString("PriceName", "VO9PRICE.TXT");
+		myStockName = getString("StockName", "VO9STOCK.DAT");
+		mySuperName = getString("SuperName", "VO9SUPER.TXT");
+		myAfterName = getString("AfterName", "VO9AFTER.TXT");
+		myInverName = getString("InverName", "VO9INVER.TXT");
+		myPrintName = getString("PrintName", "");
+		myPassword = getString("Password", "");
+		myCompanyName = getString("CompanyName", "");
+		mySounds = getBool("Sounds", false);
+		mySoundTicks = getBool("SoundTicks", false);
+		myHertz = getInt("Hertz", 800);
+		myDetails = getBool("Details", false);
+		myColor = getInt("Color", 0);
+		myBackg = getInt("Backg", 16777215);
+		myAccentColor = getInt("AccentColor", 255);
+		mySecurity = getString("Security", "N") == "Y" ? 'Y' : 'N';
+		myListBased = getBool("ListBased", true);
+		// Retail preset: every range from 0.01 up, list times 100 / 100, plus 0.00
 		for (int i = 0; i < 10; i++)
 		{
-			myCustomR[i] = getMoney("CustomR" + i, myCustomR[i]);
-			myCustomPercent[i] = getMoney("CustomPercent" + i, myCustomPercent[i]);
-			myCustomDivisor[i] = getMoney("CustomDivisor" + i, myCustomDivisor[i]);
-			myCustomFlat[i] = getMoney("CustomFlat" + i, myCustomFlat[i]);
+			myCustomR[i] = getMoney("CustomR" + i, 0.01m);
+			myCustomPercent[i] = getMoney("CustomPercent" + i, 100m);
+			myCustomDivisor[i] = getMoney("CustomDivisor" + i, 100m);
+			myCustomFlat[i] = getMoney("CustomFlat" + i, 0m);
 		}
-		myMinimumPrice = getMoney("MinimumPrice", myMinimumPrice);
-		myRoundCents = getMoney("RoundCents", myRoundCents);
+		myMinimumPrice = getMoney("MinimumPrice", 0m);
+		myRoundCents = getMoney("RoundCents", 0.01m);
 	}
 
 	private static void loadView()
 	{
-		myShowDetails = getBool("Show Details", myShowDetails);
-		myShowDetailsInfo = getBool("Show Details Info", myShowDetailsInfo);
-		myShowDetailsHistory = getBool("Show Details History", myShowDetailsHistory);
-		myShowDetailsPrices = getBool("Show Details Prices", myShowDetailsPrices);
-		myShowDetailsMinMax = getBool("Show Details MinMax", myShowDetailsMinMax);
-		myShowAftermarket = getBool("Show Aftermarket", myShowAftermarket);
-		myShowRevSS = getBool("Show RevSS", myShowRevSS);
-		myShowPictures = getBool("Show Pictures", myShowPictures);
-		myCropPictures = getBool("Crop Pictures", myCropPictures);
-		myAutomaticFontSize = getBool("Automatic Font Size", myAutomaticFontSize);
-		myTilePictures = getInt("Tile Pictures", myTilePictures);
-		myPictureSize = getInt("Picture Size", myPictureSize);
-		myFontSize = getInt("Font Size", myFontSize);
-		myLocationX = getInt("Main Location X", myLocationX);
-		myLocationY = getInt("Main Location Y", myLocationY);
-		int sizeX = getInt("Main Size X", mySizeX);
-		int sizeY = getInt("Main Size Y", mySizeY);
-		if (sizeX > myMinSizeX && sizeY > myMinSizeY)
-		{
-			mySizeX = sizeX;
-			mySizeY = sizeY;
-		}
-		myLocationXEdit = getInt("Edit Location X", myLocationXEdit);
-		myLocationYEdit = getInt("Edit Location Y", myLocationYEdit);
+		myShowDetails = getBool("Show Details", false);
+		myShowDetailsInfo = getBool("Show Details Info", true);
+		myShowDetailsHistory = getBool("Show Details History", true);
+		myShowDetailsPrices = getBool("Show Details Prices", true);
+		myShowDetailsMinMax = getBool("Show Details MinMax", true);
+		myShowAftermarket = getBool("Show Aftermarket", true);
+		myShowRevSS = getBool("Show RevSS", false);
+		myShowPictures = getBool("Show Pictures", false);
+		myCropPictures = getBool("Crop Pictures", false);
+		myAutomaticFontSize = getBool("Automatic Font Size", false);
+		myTilePictures = getInt("Tile Pictures", 5);
+		myPictureSize = getInt("Picture Size", 190);
+		myFontSize = getInt("Font Size", 11);
+		myLocationX = getInt("Main Location X", 0);
+		myLocationY = getInt("Main Location Y", 0);
+		mySizeX = getInt("Main Size X", 604);
+		mySizeY = getInt("Main Size Y", 424);
+		myLocationXEdit = getInt("Edit Location X", 20);
+		myLocationYEdit = getInt("Edit Location Y", 20);
 	}
 
 	private static void loadTrial()
 	{
-		myPartLookupCount = Math.Max(0, getInt("Part Lookup Count", 0));
+		myPartLookupCount = getInt("Part Lookup Count", 0);
 		myPartLookupCountLimit = getInt("Part Lookup Count Limit", myTrialStep);
-		if (myPartLookupCountLimit < 0) myPartLookupCountLimit = myTrialStep;
 		myPartPictureCountLimit = getInt("Part Picture Count Limit", myTrialStep);
-		if (myPartPictureCountLimit < 0) myPartPictureCountLimit = myTrialStep;
 		myLicenseDate = getString("License Date", "");
 		mySerial = getString("Serial", "");
 
@@ -959,15 +951,4 @@ public class VO9_Files
 		return inName == null ? inOld : inName.Trim();
 	}
 
-	private static string currentFolder()
-	{
-		try
-		{
-			return withSeparator(Environment.CurrentDirectory);
-		}
-		catch (Exception)
-		{
-			return "." + System.IO.Path.DirectorySeparatorChar;
-		}
-	}
 }

@@ -822,7 +822,7 @@ public partial class VO9_GUI : Form {
 				DataDisplayListbox.SelectedIndex = mySavedSelectedIndex;
 			}
 		} 
-		if(HeaderListbox.Items[0].Equals("F7## PART-NUMBER....... BIN#..  QTY  MIN  MAX  ORD PO#..... ORD_DATE AVGCOST P")) {
+		if(HeaderListbox.Items[0].Equals("F7## PART-NUMBER.... BIN#..  QTY  MIN  MAX  ORD PO#..... ORD_DATE AVGCOST P")) {
 			this.Cursor = Cursors.WaitCursor;
 			myVector = myVO9.F7();
 			this.Cursor = Cursors.Default;

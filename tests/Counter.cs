@@ -130,6 +130,17 @@ sealed class Counter : IDisposable
 		}
 	}
 
+	/// <summary>
+	/// Stocks the sample parts as a user does: Reports > 5 > 10 merges data/volstock.txt (3587614,
+	/// 3812523, 3850598, 3852475, 3858965, 3860261 and 876069) and shows the parts list.
+	/// </summary>
+	internal Counter Stocked()
+	{
+		Answer("Merge Successful", "OK");
+		Menu("Reports", "5.", "10.");
+		return this;
+	}
+
 	/// <summary>Types the text into the part box and presses Enter.</summary>
 	internal void Enter(string text)
 	{
