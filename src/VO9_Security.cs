@@ -21,9 +21,6 @@ public class VO9_Security : System.Windows.Forms.Form
 	{
 		InitializeComponent();
 		myPassword = (inPassword == null) ? "" : inPassword.Trim().ToUpper();
-		// The callers never Dispose this dialog. Under Mono a finalizer that runs Form.Dispose here,
-		// or in a message box this dialog still owns, can throw from GDI+ and end the program.
-		GC.SuppressFinalize(this);
 	}
 
 	protected override void Dispose(bool disposing)
@@ -44,6 +41,8 @@ public class VO9_Security : System.Windows.Forms.Form
 		else
 		{
 			MessageBox.Show("The password you typed is not correct.  Please type it again, or press Cancel to leave without making any changes.", "Wrong Password", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+			// Mono leaves the closed box owned by this dialog, which the callers never Dispose; its
+			// finalizer would then lay this dialog out with disposed fonts and end the program.
 			foreach (Form box in OwnedForms)
 			{
 				RemoveOwnedForm(box);
