@@ -55,6 +55,16 @@ sealed class Counter : IDisposable
 		Application.DoEvents();
 	}
 
+	/// <summary>Closes the program's files and window and starts it again in the same folder, settings kept.</summary>
+	internal void Restart(params string[] args)
+	{
+		Gui.myVO9.exit();
+		Gui.Dispose();
+		Gui = new VO9_GUI(args);
+		Gui.Show();
+		Application.DoEvents();
+	}
+
 	static void Copy(string from, string to)
 	{
 		Directory.CreateDirectory(to);

@@ -32,4 +32,14 @@ public class StartTests
 			Assert.StartsWith("3587614         OIL FILTER                       18.75 A1       5 ENGINE ROO   3 P", counter.Rows[0]);
 		}
 	}
+
+	[Fact]
+	public void APartNumberArgumentIsLookedUpAtOnce()
+	{
+		using (Counter counter = new Counter("21951346"))
+		{
+			Assert.StartsWith("21951346        FUEL FILTER KIT                  41.20", counter.Rows[0]);
+			Assert.Equal(1, VO9_Files.getRegPartLookupCount());
+		}
+	}
 }
