@@ -2417,11 +2417,14 @@ public class VO9
 		ProgressBarGUI.Title = "Writing Reverse Supersedes";
 		ProgressBarGUI.step();
 
+		// the lookup's walk needs a leading blank and a trailing '~' record around the real ones
+		dataStream2.Write(ascii.GetBytes(new string(' ', 30)), 0, 30);
 		for (int i = 0; i < k; i++)
 		{
 			ProgressBarGUI.Value2 = i * 100 / k;
 			dataStream2.Write(myBytes[i], 0, 30);
 		}
+		dataStream2.Write(ascii.GetBytes(new string('~', 30)), 0, 30);
 
 		dataStream2.Close();
 
