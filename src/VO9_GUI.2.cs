@@ -278,7 +278,7 @@ public partial class VO9_GUI : System.Windows.Forms.Form{
     HeaderListbox.Items.Add("#### PART-NUMBER.... BIN#..  QTY  MIN  MAX  ORD PO#..... ORD_DATE  AVGCOST  YTD");
     
     HeaderListbox.Items.Add("");    
-    HeaderListbox.Items.Add(QTYYTDZeroQTY.Text);
+    HeaderListbox.Items.Add(QTYYTDZeroQTYZeroYTD.Text);
     this.Cursor=Cursors.WaitCursor;
     myVector=myVO9.QTYYTDZeroQTYZeroYTD();
     this.Cursor=Cursors.Default;
@@ -310,7 +310,7 @@ public partial class VO9_GUI : System.Windows.Forms.Form{
     HeaderListbox.Items.Add("#### PART-NUMBER.... BIN#..  QTY  MIN  MAX  ORD PO#..... ORD_DATE  AVGCOST  YTD");
     
     HeaderListbox.Items.Add("");    
-    HeaderListbox.Items.Add(QTYYTDZeroQTYZeroYTD.Text);
+    HeaderListbox.Items.Add(QTYYTDNonZeroQTYZeroYTD.Text);
     this.Cursor=Cursors.WaitCursor;
     myVector=myVO9.QTYYTDNonZeroQTYZeroYTD();
     this.Cursor=Cursors.Default;
