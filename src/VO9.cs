@@ -1763,7 +1763,7 @@ public class VO9
 			myVO9_Part.setPartNumber(myVO9_Bin.getPartNumber());
 			if (VO9_Part.getPart(myVO9_Part))
 			{
-				multiList1.Add(myVO9_Bin.getPartNumber().PadRight(15) + ' ' + myVO9_Part.getDescription() + ' ' + myVO9_Bin.get8AvgCostString() + ' ' + myVO9_Bin.getBin() + "  " + myVO9_Bin.getQtyString().PadLeft(5) + myVO9_Bin.getYTDString().PadLeft(5));
+				multiList1.Add(myVO9_Bin.getPartNumber().PadRight(15) + ' ' + myVO9_Part.getDescription() + ' ' + myVO9_Part.getShortCostPriceString() + ' ' + myVO9_Bin.getBin() + "  " + myVO9_Bin.getQtyString().PadLeft(5) + myVO9_Bin.getYTDString().PadLeft(5));
 			}
 			else
 			{
