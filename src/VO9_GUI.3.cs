@@ -147,7 +147,7 @@ public partial class VO9_GUI:Form {
             HeaderListbox.Items.Clear();
             HeaderListbox.Items.Add("PART-NUMBER.... DESCRIPTION...................   PRICE BIN... QTY NOTES..... YTD");
             HeaderListbox.Items.Add("");
-            HeaderListbox.Items.Add(menuItemPriceSortDesc.Text);
+            HeaderListbox.Items.Add(menuItemStockSearchDesc.Text);
 
             Cursor = Cursors.WaitCursor;
             myVector = myVO9.DatabaseUtilitiesStockDescSearch(mySearchWindow.getSearchPhrase());
@@ -298,7 +298,7 @@ public partial class VO9_GUI:Form {
             HeaderListbox.Items.Clear();
             HeaderListbox.Items.Add("PART-NUMBER.... DESCRIPTION...................   PRICE BIN... QTY NOTES..... YTD");
             HeaderListbox.Items.Add("");
-            HeaderListbox.Items.Add(menuItemPriceSortDesc.Text);
+            HeaderListbox.Items.Add(menuItemPriceSearchDesc.Text);
 
             Cursor = Cursors.WaitCursor;
             myVector = myVO9.DatabaseUtilitiesPriceDescSearch(mySearchWindow.getSearchPhrase());
