@@ -119,7 +119,8 @@ public class ReportTests
 			using (Counter counter = new Counter().Stocked())
 			{
 				VO9_Files.setRegLastUseDate(new DateTime(DateTime.Now.Year - 1, 12, 31, 17, 0, 0).ToString());
-				restart(counter, "Happy New Year");
+				counter.Answer("Happy New Year", "OK");
+				counter.Restart();
 				Assert.Equal("Happy New Year", counter.Answered.Last());
 
 				counter.Answer("End of Year Report", "Yes");
@@ -199,19 +200,6 @@ public class ReportTests
 	}
 
 	/// <summary>Starts the program again in the same data folder and registry, as a user does.</summary>
-	static void restart(Counter inCounter, params string[] inCaptions)
-	{
-		inCounter.Gui.myVO9.exit();
-		inCounter.Gui.Dispose();
-		foreach (string caption in inCaptions)
-		{
-			inCounter.Answer(caption, "OK");
-		}
-		inCounter.Gui = new VO9_GUI(new string[0]);
-		inCounter.Gui.Show();
-		Application.DoEvents();
-	}
-
 	/// <summary>Runs the body on its own thread, so that a lookup caught in a loop fails the test.</summary>
 	static void within(int inSeconds, Action inBody)
 	{
