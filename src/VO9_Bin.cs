@@ -9,7 +9,6 @@ public class VO9_Bin
 	// 0 pn 15, 15 bin 6, 21 notes 20, 41 info 75, 116 avgcost 6, 122 qty, 124 year[0..9],
 	// 144 last update 4, 148 min, 150 max, 152 order qty, 154 PO 8, 162 order date 8
 	private const int RecordLength = 170;
-	private const int ChunkRecords = 512;
 
 	private static System.IO.FileStream myFileStream;
 	private static string myFileName;
@@ -86,74 +85,50 @@ public class VO9_Bin
 
 	public static void openFile()
 	{
-		closeFile();
 		try
 		{
-			myFileStream = new System.IO.FileStream(myFileName, System.IO.FileMode.Open,
-			                                        System.IO.FileAccess.ReadWrite,
+			myFileStream = new System.IO.FileStream(myFileName, System.IO.FileMode.Open, System.IO.FileAccess.ReadWrite,
 			                                        System.IO.FileShare.ReadWrite, RecordLength);
 		}
 		catch (System.IO.IOException)
 		{
-			openFailed();
+			System.Console.Out.WriteLine("VO9_Bin file open error");
+			System.Windows.Forms.MessageBox.Show("The stock database could not be found.\r\nThis probably means that your data files are in the wrong folder.",
+			                                     "Stock Database Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Asterisk);
 		}
-		catch (System.UnauthorizedAccessException)
-		{
-			openFailed();
-		}
-	}
-
-	private static void openFailed()
-	{
-		myFileStream = null;
-		System.Console.Out.WriteLine("VO9_Bin file open error");
-		System.Windows.Forms.MessageBox.Show("The stock database could not be opened.\r\n" +
-		                                     "This probably means that your data files are in the wrong folder.",
-		                                     "Stock Database Error",
-		                                     System.Windows.Forms.MessageBoxButtons.OK,
-		                                     System.Windows.Forms.MessageBoxIcon.Asterisk);
 	}
 
 	public static void createFile()
 	{
-		closeFile();
 		try
 		{
-			myFileStream = new System.IO.FileStream(myFileName, System.IO.FileMode.Create,
-			                                        System.IO.FileAccess.ReadWrite,
+			myFileStream = new System.IO.FileStream(myFileName, System.IO.FileMode.Create, System.IO.FileAccess.ReadWrite,
 			                                        System.IO.FileShare.ReadWrite, RecordLength);
 		}
 		catch (System.IO.IOException)
 		{
-			myFileStream = null;
 			System.Console.Out.WriteLine("VO9_Bin file creation error");
 		}
 	}
 
 	public static void closeFile()
 	{
-		if (myFileStream == null)
+		if (myFileStream != null)
 		{
-			return;
+			try
+			{
+				myFileStream.Close();
+			}
+			catch (System.IO.IOException)
+			{
+				System.Console.Out.WriteLine("VO9_Bin file close failed, maybe the file was already closed.");
+			}
 		}
-		try
-		{
-			myFileStream.Close();
-		}
-		catch (System.IO.IOException)
-		{
-			System.Console.Out.WriteLine("VO9_Bin file close failed, maybe the file was already closed.");
-		}
-		myFileStream = null;
 	}
 
 	public static long NumRecords()
 	{
 		long numRecords = 0;
-		if (myFileStream == null)
-		{
-			return 0;
-		}
 		try
 		{
 			numRecords = myFileStream.Length / RecordLength;
@@ -167,10 +142,6 @@ public class VO9_Bin
 
 	private static void RecordSeek(long inIndex)
 	{
-		if (myFileStream == null)
-		{
-			return;
-		}
 		try
 		{
 			myFileStream.Seek(inIndex * RecordLength, System.IO.SeekOrigin.Begin);
@@ -181,34 +152,20 @@ public class VO9_Bin
 		}
 	}
 
-	private static int readBytes(byte[] inBuffer, int inCount)
+	private static void readBytes(byte[] inBuffer, int inCount)
 	{
-		int total = 0;
-		if (myFileStream == null)
-		{
-			return 0;
-		}
 		try
 		{
-			int count;
-			while (total < inCount && (count = myFileStream.Read(inBuffer, total, inCount - total)) > 0)
-			{
-				total += count;
-			}
+			myFileStream.Read(inBuffer, 0, inCount);
 		}
 		catch (System.IO.IOException)
 		{
 			System.Console.Out.WriteLine("VO9_Bin Read error");
 		}
-		return total;
 	}
 
 	private static void writeBytes(byte[] inBuffer, int inCount)
 	{
-		if (myFileStream == null)
-		{
-			return;
-		}
 		try
 		{
 			myFileStream.Write(inBuffer, 0, inCount);
@@ -222,31 +179,28 @@ public class VO9_Bin
 	private static string ReadPartNumber(long inIndex)
 	{
 		RecordSeek(inIndex);
-		int count = readBytes(myRecord, 15);
-		Array.Clear(myRecord, count, 15 - count);
+		readBytes(myRecord, 15);
 		return myAscii.GetString(myRecord, 0, 15);
 	}
 
 	private static void ReadPart(VO9_Bin inPartBuf)
 	{
-		int count = readBytes(myRecord, RecordLength);
-		Array.Clear(myRecord, count, RecordLength - count);
-
+		readBytes(myRecord, RecordLength);
 		inPartBuf.myPartNumber = myAscii.GetString(myRecord, 0, 15);
 		inPartBuf.myBin = myAscii.GetString(myRecord, 15, 6);
 		inPartBuf.myNotes = myAscii.GetString(myRecord, 21, 20);
 		inPartBuf.myInfo = myAscii.GetString(myRecord, 41, 75);
 		inPartBuf.myAvgCost = Hug.BytesToFloat(myRecord[116], myRecord[117], myRecord[118],
 		                                       myRecord[119], myRecord[120], myRecord[121]);
-		inPartBuf.myQty = int16At(myRecord, 122);
+		inPartBuf.myQty = BitConverter.ToInt16(myRecord, 122);
 		for (int i = 0; i < 10; i++)
 		{
-			inPartBuf.myYear[i] = int16At(myRecord, 124 + i * 2);
+			inPartBuf.myYear[i] = BitConverter.ToInt16(myRecord, 124 + i * 2);
 		}
 		inPartBuf.setLastUpdateFromBytes(myRecord[144], myRecord[145], myRecord[146], myRecord[147]);
-		inPartBuf.myMin = int16At(myRecord, 148);
-		inPartBuf.myMax = int16At(myRecord, 150);
-		inPartBuf.myOrderQty = int16At(myRecord, 152);
+		inPartBuf.myMin = BitConverter.ToInt16(myRecord, 148);
+		inPartBuf.myMax = BitConverter.ToInt16(myRecord, 150);
+		inPartBuf.myOrderQty = BitConverter.ToInt16(myRecord, 152);
 		inPartBuf.myPO = myAscii.GetString(myRecord, 154, 8);
 		inPartBuf.myOrderDate = myAscii.GetString(myRecord, 162, 8);
 	}
@@ -262,15 +216,15 @@ public class VO9_Bin
 		putString(outBytes, 21, inPartBuf.myNotes, 20);
 		putString(outBytes, 41, inPartBuf.myInfo, 75);
 		Array.Copy(Hug.FloatToBytes(inPartBuf.myAvgCost), 0, outBytes, 116, 6);
-		putInt16(outBytes, 122, inPartBuf.myQty);
+		Array.Copy(Hug.Int16ToBytes(inPartBuf.myQty), 0, outBytes, 122, 2);
 		for (int i = 0; i < 10; i++)
 		{
-			putInt16(outBytes, 124 + i * 2, inPartBuf.myYear[i]);
+			Array.Copy(Hug.Int16ToBytes(inPartBuf.myYear[i]), 0, outBytes, 124 + i * 2, 2);
 		}
 		Array.Copy(inPartBuf.LastUpdateBytes, 0, outBytes, 144, 4);
-		putInt16(outBytes, 148, inPartBuf.myMin);
-		putInt16(outBytes, 150, inPartBuf.myMax);
-		putInt16(outBytes, 152, inPartBuf.myOrderQty);
+		Array.Copy(Hug.Int16ToBytes(inPartBuf.myMin), 0, outBytes, 148, 2);
+		Array.Copy(Hug.Int16ToBytes(inPartBuf.myMax), 0, outBytes, 150, 2);
+		Array.Copy(Hug.Int16ToBytes(inPartBuf.myOrderQty), 0, outBytes, 152, 2);
 		putString(outBytes, 154, inPartBuf.myPO, 8);
 		putString(outBytes, 162, inPartBuf.myOrderDate, 8);
 		writeBytes(outBytes, RecordLength);
@@ -278,58 +232,12 @@ public class VO9_Bin
 
 	private static string fit(string inString, int inWidth)
 	{
-		if (inString == null)
-		{
-			inString = "";
-		}
 		return inString.PadRight(inWidth).Substring(0, inWidth);
 	}
 
 	private static void putString(byte[] inBytes, int inOffset, string inString, int inWidth)
 	{
 		myAscii.GetBytes(fit(inString, inWidth), 0, inWidth, inBytes, inOffset);
-	}
-
-	private static short int16At(byte[] inBytes, int inOffset)
-	{
-		return (short)(inBytes[inOffset] | (inBytes[inOffset + 1] << 8));
-	}
-
-	private static void putInt16(byte[] inBytes, int inOffset, short inValue)
-	{
-		inBytes[inOffset] = (byte)(inValue & 0xFF);
-		inBytes[inOffset + 1] = (byte)((inValue >> 8) & 0xFF);
-	}
-
-	/// <summary>
-	/// Moves inCount raw records starting at inFirst so that they start at inDestination; works
-	/// from the far end when moving up, so overlapping ranges are safe.
-	/// </summary>
-	private static void moveRecords(long inFirst, long inCount, long inDestination, VO9_ProgressBarGUI inProgressBar)
-	{
-		byte[] buffer = new byte[ChunkRecords * RecordLength];
-		long done = 0;
-		if (inProgressBar != null)
-		{
-			inProgressBar.Minimum2 = 0;
-			inProgressBar.Value2 = 0;
-			inProgressBar.Maximum2 = (int)Math.Max(inCount, 1);
-			inProgressBar.Visible2 = true;
-		}
-		while (done < inCount)
-		{
-			long count = Math.Min(ChunkRecords, inCount - done);
-			long offset = (inDestination > inFirst) ? inCount - done - count : done;
-			RecordSeek(inFirst + offset);
-			readBytes(buffer, (int)(count * RecordLength));
-			RecordSeek(inDestination + offset);
-			writeBytes(buffer, (int)(count * RecordLength));
-			done += count;
-			if (inProgressBar != null)
-			{
-				inProgressBar.Value2 = (int)done;
-			}
-		}
 	}
 
 	//
@@ -373,7 +281,7 @@ public class VO9_Bin
 	{
 		long probe;
 		int comparison;
-		bool found = findPart(fit(inPartRec.myPartNumber, 15), -1, NumRecords(), out probe, out comparison);
+		bool found = findPart(inPartRec.myPartNumber, -1, NumRecords(), out probe, out comparison);
 		if (found)
 		{
 			RecordSeek(probe);
@@ -408,14 +316,10 @@ public class VO9_Bin
 		return bytes;
 	}
 
+	// browsing stays on the parts, records 1 to NumRecords() - 2
 	private static string browse(long inFilePointer)
 	{
-		long last = NumRecords() - 2;
-		myFilePointer = Math.Max(1, Math.Min(inFilePointer, last));
-		if (last < 1)
-		{
-			return fit("", 15);
-		}
+		myFilePointer = Math.Max(1, Math.Min(inFilePointer, NumRecords() - 2));
 		return ReadPartNumber(myFilePointer);
 	}
 
@@ -454,23 +358,21 @@ public class VO9_Bin
 	/// </summary>
 	public static bool savePartWithoutTimestamp(VO9_Bin inPartRec)
 	{
-		long numRecords = NumRecords();
 		long probe;
 		int comparison;
-		bool found = findPart(fit(inPartRec.myPartNumber, 15), -1, numRecords, out probe, out comparison);
-
+		bool found = findPart(inPartRec.myPartNumber, -1, NumRecords(), out probe, out comparison);
 		if (!found)
 		{
 			if (comparison < 0)
 			{
 				probe++;
 			}
-			if (numRecords >= 2)
+			for (long i = NumRecords() - 1; i >= probe; i--)
 			{
-				// the sentinels stay first and last
-				probe = Math.Max(1, Math.Min(probe, numRecords - 1));
+				RecordSeek(i);
+				readBytes(myRecord, RecordLength);
+				writeBytes(myRecord, RecordLength);
 			}
-			moveRecords(probe, numRecords - probe, probe + 1, null);
 		}
 		RecordSeek(probe);
 		WritePart(inPartRec);
@@ -483,34 +385,29 @@ public class VO9_Bin
 	public static bool deletePart(VO9_Bin inPartRec, VO9_ProgressBarGUI inProgressBar)
 	{
 		long numRecords = NumRecords();
-		string key = fit(inPartRec.myPartNumber, 15);
 		long probe;
 		int comparison;
-		if (numRecords < 3)
+		bool found = findPart(inPartRec.myPartNumber, 0, numRecords - 2, out probe, out comparison);
+		// the utilities also delete from a file that is out of order
+		for (long i = 1; !found && i < numRecords - 1; i++)
 		{
-			return false;
-		}
-		bool found = findPart(key, 0, numRecords - 2, out probe, out comparison);
-		if (!found)
-		{
-			// the file may be out of order
-			for (probe = 1; probe < numRecords - 1 && !found; probe++)
-			{
-				found = ReadPartNumber(probe).Equals(key);
-			}
-			probe--;
+			probe = i;
+			found = ReadPartNumber(i).Equals(inPartRec.myPartNumber);
 		}
 		if (found)
 		{
-			moveRecords(probe + 1, numRecords - 1 - probe, probe, inProgressBar);
-			try
+			inProgressBar.Minimum2 = (int)probe;
+			inProgressBar.Maximum2 = (int)numRecords;
+			inProgressBar.Visible2 = true;
+			for (long i = probe; i < numRecords - 1; i++)
 			{
-				myFileStream.SetLength((numRecords - 1) * RecordLength);
+				inProgressBar.Value2 = (int)i;
+				RecordSeek(i + 1);
+				readBytes(myRecord, RecordLength);
+				RecordSeek(i);
+				writeBytes(myRecord, RecordLength);
 			}
-			catch (System.IO.IOException)
-			{
-				System.Console.Out.WriteLine("VO9_Bin SetLength error");
-			}
+			myFileStream.SetLength((numRecords - 1) * RecordLength);
 		}
 		return found;
 	}
@@ -529,36 +426,19 @@ public class VO9_Bin
 	public static void sortParts(VO9_Bin inPartRec)
 	{
 		openFile();
-		int numRecords = (int)NumRecords();
-		byte[] allBytes = new byte[numRecords * RecordLength];
+		byte[][] recs = new byte[NumRecords()][];
 		RecordSeek(0);
-		readBytes(allBytes, allBytes.Length);
-
-		int[] order = new int[numRecords];
-		for (int i = 0; i < numRecords; i++)
+		for (int i = 0; i < recs.Length; i++)
 		{
-			order[i] = i;
+			recs[i] = new byte[RecordLength];
+			readBytes(recs[i], RecordLength);
 		}
-		Array.Sort(order, delegate(int x, int y)
-		{
-			for (int j = 0; j < 15; j++)
-			{
-				int difference = allBytes[x * RecordLength + j] - allBytes[y * RecordLength + j];
-				if (difference != 0)
-				{
-					return difference;
-				}
-			}
-			return x.CompareTo(y);
-		});
-
-		byte[] sortedBytes = new byte[allBytes.Length];
-		for (int i = 0; i < numRecords; i++)
-		{
-			Array.Copy(allBytes, order[i] * RecordLength, sortedBytes, i * RecordLength, RecordLength);
-		}
+		Array.Sort(recs, new VO9_PartComparer());
 		RecordSeek(0);
-		writeBytes(sortedBytes, sortedBytes.Length);
+		for (int i = 0; i < recs.Length; i++)
+		{
+			writeBytes(recs[i], RecordLength);
+		}
 		closeFile();
 	}
 
@@ -1024,7 +904,7 @@ public class VO9_Bin
 			int hour = myLastUpdate.Hour;
 			int day = myLastUpdate.Day;
 			int month = myLastUpdate.Month;
-			int year = Math.Max(0, Math.Min(myLastUpdate.Year - 1980, 127));
+			int year = myLastUpdate.Year - 1980;
 
 			bytes[3] = (byte)(year << 1 | month >> 3);
 			bytes[2] = (byte)((month & 0x7) << 5 | day);

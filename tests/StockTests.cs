@@ -61,12 +61,13 @@ public class StockTests
 				Assert.True(VO9_Bin.getPart(myOverwritten, false));
 				Assert.Equal(9, myOverwritten.getQty());
 
-				Assert.False(VO9_Bin.deletePart(Part(myBlank, "", 0), null));
-				Assert.False(VO9_Bin.deletePart(Part(myTildes, "", 0), null));
-				Assert.True(VO9_Bin.deletePart(Part("1000000", "", 0), null));
-				Assert.True(VO9_Bin.deletePart(Part("9999999", "", 0), null));
-				Assert.True(VO9_Bin.deletePart(myMiss, null));
-				Assert.False(VO9_Bin.deletePart(myMiss, null));
+				VO9_ProgressBarGUI myBar = new VO9_ProgressBarGUI();
+				Assert.False(VO9_Bin.deletePart(Part(myBlank, "", 0), myBar));
+				Assert.False(VO9_Bin.deletePart(Part(myTildes, "", 0), myBar));
+				Assert.True(VO9_Bin.deletePart(Part("1000000", "", 0), myBar));
+				Assert.True(VO9_Bin.deletePart(Part("9999999", "", 0), myBar));
+				Assert.True(VO9_Bin.deletePart(myMiss, myBar));
+				Assert.False(VO9_Bin.deletePart(myMiss, myBar));
 				Assert.Equal(new[] { "", "3587614", "3812523", "3850598", "3852475", "3858965", "3860261",
 					"876069", myTildes }, PartNumbers());
 				Assert.Equal(myBlank, VO9_Bin.getPartNumberByIndex(0));
