@@ -111,37 +111,37 @@ public class VO9_Files
 	public static string PriceName
 	{
 		get { return myPriceName; }
-		set { myPriceName = cleanName(value, myPriceName); }
+		set { myPriceName = value.Trim(); }
 	}
 
 	public static string StockName
 	{
 		get { return myStockName; }
-		set { myStockName = cleanName(value, myStockName); }
+		set { myStockName = value.Trim(); }
 	}
 
 	public static string SuperName
 	{
 		get { return mySuperName; }
-		set { mySuperName = cleanName(value, mySuperName); }
+		set { mySuperName = value.Trim(); }
 	}
 
 	public static string AfterName
 	{
 		get { return myAfterName; }
-		set { myAfterName = cleanName(value, myAfterName); }
+		set { myAfterName = value.Trim(); }
 	}
 
 	public static string InverName
 	{
 		get { return myInverName; }
-		set { myInverName = cleanName(value, myInverName); }
+		set { myInverName = value.Trim(); }
 	}
 
 	public static string PrintName
 	{
 		get { return myPrintName; }
-		set { myPrintName = cleanName(value, myPrintName); }
+		set { myPrintName = value.Trim(); }
 	}
 
 	public static string MgfName
@@ -161,13 +161,13 @@ public class VO9_Files
 	public static string Password
 	{
 		get { return myPassword; }
-		set { myPassword = value == null ? "" : value; }
+		set { myPassword = value; }
 	}
 
 	public static string CompanyName
 	{
 		get { return myCompanyName.Trim(); }
-		set { myCompanyName = value == null ? "" : value.Trim(); }
+		set { myCompanyName = value.Trim(); }
 	}
 
 	public static bool Sounds
@@ -251,42 +251,42 @@ public class VO9_Files
 
 	public static float getCustomR(int i)
 	{
-		return (i < 0 || i > 9) ? 0f : (float)myCustomR[i];
+		return (float)myCustomR[i];
 	}
 
 	public static float getCustomPercent(int i)
 	{
-		return (i < 0 || i > 9) ? 0f : (float)myCustomPercent[i];
+		return (float)myCustomPercent[i];
 	}
 
 	public static float getCustomDivisor(int i)
 	{
-		return (i < 0 || i > 9) ? 0f : (float)myCustomDivisor[i];
+		return (float)myCustomDivisor[i];
 	}
 
 	public static float getCustomFlat(int i)
 	{
-		return (i < 0 || i > 9) ? 0f : (float)myCustomFlat[i];
+		return (float)myCustomFlat[i];
 	}
 
 	public static void setCustomR(int i, string inValue)
 	{
-		if (i >= 0 && i <= 9) myCustomR[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomR[i]);
+		myCustomR[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomR[i]);
 	}
 
 	public static void setCustomPercent(int i, string inValue)
 	{
-		if (i >= 0 && i <= 9) myCustomPercent[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomPercent[i]);
+		myCustomPercent[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomPercent[i]);
 	}
 
 	public static void setCustomDivisor(int i, string inValue)
 	{
-		if (i >= 0 && i <= 9) myCustomDivisor[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomDivisor[i]);
+		myCustomDivisor[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomDivisor[i]);
 	}
 
 	public static void setCustomFlat(int i, string inValue)
 	{
-		if (i >= 0 && i <= 9) myCustomFlat[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomFlat[i]);
+		myCustomFlat[i] = parseMoney(inValue, CultureInfo.CurrentCulture, myCustomFlat[i]);
 	}
 
 	public static float getMinimumPrice()
@@ -347,37 +347,26 @@ public class VO9_Files
 
 	public static float getCustomPrice(float inBasePrice)
 	{
-		try
+		// in decimal, so that a price such as 12.34 is not rounded up from 12.3400001
+		decimal basePrice = (decimal)inBasePrice;
+		decimal price = basePrice;
+		for (int i = 0; i < 10; i++)
 		{
-			if (float.IsNaN(inBasePrice) || float.IsInfinity(inBasePrice))
+			if (basePrice >= myCustomR[i])
 			{
-				return inBasePrice;
+				price = basePrice * myCustomPercent[i] / myCustomDivisor[i] + myCustomFlat[i];
+				break;
 			}
-			decimal basePrice = (decimal)inBasePrice;
-			decimal price = basePrice;
-			for (int i = 0; i < 10; i++)
-			{
-				if (basePrice >= myCustomR[i])
-				{
-					decimal divisor = myCustomDivisor[i] == 0m ? 100m : myCustomDivisor[i];
-					price = basePrice * myCustomPercent[i] / divisor + myCustomFlat[i];
-					break;
-				}
-			}
-			if (price < myMinimumPrice)
-			{
-				price = myMinimumPrice;
-			}
-			if (myRoundCents > 0m)
-			{
-				price = Math.Ceiling(price / myRoundCents) * myRoundCents;
-			}
-			return (float)price;
 		}
-		catch (Exception)
+		if (price < myMinimumPrice)
 		{
-			return inBasePrice;
+			price = myMinimumPrice;
 		}
+		if (myRoundCents > 0m)
+		{
+			price = Math.Ceiling(price / myRoundCents) * myRoundCents;
+		}
+		return (float)price;
 	}
 
 	public static string get8CustomPriceString(float inBasePrice)
@@ -521,19 +510,17 @@ public class VO9_Files
 
 	public static void setRegTilePictures(int inTile)
 	{
-		if (inTile < 1 || inTile > 10) return;
 		myTilePictures = inTile;
 		putString("Tile Pictures", intString(inTile));
 	}
 
 	public static int getRegPictureSize()
 	{
-		return (myPictureSize < 1 || myPictureSize > 2000) ? 190 : myPictureSize;
+		return myPictureSize;
 	}
 
 	public static void setRegPictureSize(int inSize)
 	{
-		if (inSize < 1 || inSize > 2000) return;
 		myPictureSize = inSize;
 		putString("Picture Size", intString(inSize));
 	}
@@ -619,7 +606,7 @@ public class VO9_Files
 
 	public static void incRegPartLookupCount()
 	{
-		if (myPartLookupCount < int.MaxValue) myPartLookupCount++;
+		myPartLookupCount++;
 		putString("Part Lookup Count", intString(myPartLookupCount));
 		flushRegistry();
 	}
@@ -883,8 +870,7 @@ public class VO9_Files
 	private static decimal parseMoney(string inText, IFormatProvider inCulture, decimal inDefault)
 	{
 		decimal value;
-		if (inText != null && decimal.TryParse(inText.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, inCulture, out value)
-			&& Math.Abs(value) <= 1000000000m)
+		if (decimal.TryParse(inText.Trim(), NumberStyles.Float | NumberStyles.AllowThousands, inCulture, out value))
 		{
 			return value;
 		}
@@ -915,7 +901,7 @@ public class VO9_Files
 	private static string validDate(string inDate, string inDefault)
 	{
 		DateTime date;
-		if (inDate != null && DateTime.TryParse(inDate, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
+		if (DateTime.TryParse(inDate, CultureInfo.CurrentCulture, DateTimeStyles.None, out date))
 		{
 			return date.ToString();
 		}
@@ -925,6 +911,7 @@ public class VO9_Files
 	private static int addStep(int inLimit)
 	{
 		int limit = Math.Max(inLimit, myPartLookupCount);
+		// an unlimited licence stays unlimited
 		return limit > int.MaxValue - myTrialStep ? int.MaxValue : limit + myTrialStep;
 	}
 
@@ -945,10 +932,4 @@ public class VO9_Files
 		}
 		return inPath + System.IO.Path.DirectorySeparatorChar;
 	}
-
-	private static string cleanName(string inName, string inOld)
-	{
-		return inName == null ? inOld : inName.Trim();
-	}
-
 }
