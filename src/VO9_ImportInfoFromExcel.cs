@@ -363,13 +363,7 @@ public class VO9_ImportInfoFromExcel : System.Windows.Forms.Form
 		}
 		finally
 		{
-			try
-			{
-				VO9_Bin.closeFile();
-			}
-			catch (System.Exception)
-			{
-			}
+			VO9_Bin.closeFile();
 		}
 		inSummary.Add("");
 		inSummary.Add("TOTAL: " + myUpdated + " UPDATED, " + myAdded + " ADDED, " + mySkipped + " SKIPPED");
@@ -415,7 +409,7 @@ public class VO9_ImportInfoFromExcel : System.Windows.Forms.Form
 				return null;
 			default:
 				float myCost;
-				if (!Single.TryParse(inValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out myCost) || Single.IsNaN(myCost) || Single.IsInfinity(myCost))
+				if (!Single.TryParse(inValue, NumberStyles.Float | NumberStyles.AllowThousands, CultureInfo.InvariantCulture, out myCost))
 				{
 					return "NOT A NUMBER";
 				}
