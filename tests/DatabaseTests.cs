@@ -52,6 +52,28 @@ public class DatabaseTests
 
 	/// <summary>An invalid stock part is one the price book does not hold.</summary>
 	[Fact]
+	public void MergeCopiesTheOldStockFileWithoutLeadingZeros()
+	{
+		using (Counter counter = new Counter().Stocked())
+		{
+			Assert.Equal(new[] { "Welcome to Volvo Inventory!", "Merge Successful" }, counter.Answered);
+			Assert.Equal("Parts List", counter.Header[2]);
+			Assert.Equal(7, counter.Rows.Count);
+
+			VO9_Bin.openFile();
+			VO9_Bin myPart = new VO9_Bin();
+			myPart.setPartNumber("876069");
+			Assert.True(VO9_Bin.getPart(myPart, false));
+			myPart.setPartNumber("3587614");
+			Assert.True(VO9_Bin.getPart(myPart, false));
+			VO9_Bin.closeFile();
+			Assert.Equal("A1    ENGINE ROOM SHELF   FITS D4 AND D6", myPart.getBin() + myPart.getNotes() + myPart.getInfo().TrimEnd());
+			Assert.Equal("12.40 5 2 8 3 11 9", myPart.AvgCostString + " " + myPart.getQty() + " " + myPart.getMin() + " " + myPart.getMax() + " "
+				+ myPart.YTDString + " " + myPart.getYearString(1) + " " + myPart.getYearString(2));
+		}
+	}
+
+	[Fact]
 	public void DeleteInvalidRemovesAdjacentInvalidParts()
 	{
 		using (Counter counter = new Counter().Stocked())

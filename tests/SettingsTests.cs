@@ -166,7 +166,7 @@ public class SettingsTests
 			counter.Menu("View", "Show Details");
 			counter.Menu("File", "Exit");
 			Assert.True(counter.Gui.IsDisposed);
-			Assert.Empty(Application.OpenForms.Cast<Form>().Where(f => f.Visible));
+			Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Visible);
 
 			counter.Restart();
 			Assert.True(counter.Gui.menuItemOptionsDetails.Checked);

@@ -22,18 +22,6 @@ public class StartTests
 	}
 
 	[Fact]
-	public void MergedStockShowsInTheLookupAndTheCounts()
-	{
-		using (Counter counter = new Counter().Stocked())
-		{
-			Assert.Equal("Parts List", counter.Header[2]);
-			Assert.Equal(7, counter.Rows.Count);
-			counter.Enter("3587614");
-			Assert.StartsWith("3587614         OIL FILTER                       18.75 A1       5 ENGINE ROO   3 P", counter.Rows[0]);
-		}
-	}
-
-	[Fact]
 	public void APartNumberArgumentIsLookedUpAtOnce()
 	{
 		using (Counter counter = new Counter("21951346"))
