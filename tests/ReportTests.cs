@@ -199,7 +199,6 @@ public class ReportTests
 		});
 	}
 
-	/// <summary>Starts the program again in the same data folder and registry, as a user does.</summary>
 	/// <summary>Runs the body on its own thread, so that a lookup caught in a loop fails the test.</summary>
 	static void within(int inSeconds, Action inBody)
 	{
