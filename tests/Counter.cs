@@ -187,6 +187,17 @@ sealed class Counter : IDisposable
 		return Controls(Gui).First(c => c.Name == name).Text;
 	}
 
+	/// <summary>The stock record of this part number, or null when it is not stocked.</summary>
+	internal static VO9_Bin Stock(string inPartNumber)
+	{
+		VO9_Bin myBin = new VO9_Bin();
+		myBin.setPartNumber(inPartNumber);
+		VO9_Bin.openFile();
+		bool myFound = VO9_Bin.getPart(myBin, false);
+		VO9_Bin.closeFile();
+		return myFound ? myBin : null;
+	}
+
 	internal T Open<T>() where T : Form
 	{
 		Application.DoEvents();

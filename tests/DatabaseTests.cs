@@ -60,13 +60,8 @@ public class DatabaseTests
 			Assert.Equal("Parts List", counter.Header[2]);
 			Assert.Equal(7, counter.Rows.Count);
 
-			VO9_Bin.openFile();
-			VO9_Bin myPart = new VO9_Bin();
-			myPart.setPartNumber("876069");
-			Assert.True(VO9_Bin.getPart(myPart, false));
-			myPart.setPartNumber("3587614");
-			Assert.True(VO9_Bin.getPart(myPart, false));
-			VO9_Bin.closeFile();
+			Assert.NotNull(Counter.Stock("876069"));
+			VO9_Bin myPart = Counter.Stock("3587614");
 			Assert.Equal("A1    ENGINE ROOM SHELF   FITS D4 AND D6", myPart.getBin() + myPart.getNotes() + myPart.getInfo().TrimEnd());
 			Assert.Equal("12.40 5 2 8 3 11 9", myPart.AvgCostString + " " + myPart.getQty() + " " + myPart.getMin() + " " + myPart.getMax() + " "
 				+ myPart.YTDString + " " + myPart.getYearString(1) + " " + myPart.getYearString(2));

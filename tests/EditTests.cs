@@ -38,16 +38,6 @@ public class EditTests
 		return myText;
 	}
 
-	static VO9_Bin Stock(string inPartNumber)
-	{
-		VO9_Bin myBin = new VO9_Bin();
-		myBin.setPartNumber(inPartNumber);
-		VO9_Bin.openFile();
-		bool myFound = VO9_Bin.getPart(myBin, false);
-		VO9_Bin.closeFile();
-		return myFound ? myBin : null;
-	}
-
 	/// <summary>Types the password and clicks OK once the answering timer is free to answer a box that OK opens.</summary>
 	static Action<Form> Password(string inPassword)
 	{
@@ -76,7 +66,7 @@ public class EditTests
 			Application.DoEvents();
 
 			Assert.Equal("3587614         OIL FILTER                       19.75 Z9       7 TOP SHELF    3 P", counter.Rows[0].TrimEnd());
-			VO9_Bin myBin = Stock("3587614");
+			VO9_Bin myBin = Counter.Stock("3587614");
 			Assert.Equal("Z9    ", myBin.getBin());
 			Assert.Equal(7, myBin.getQty());
 			Assert.Equal("TOP SHELF           ", myBin.getNotes());
@@ -94,7 +84,7 @@ public class EditTests
 			myEdit.buttonDelete.PerformClick();
 			Application.DoEvents();
 
-			Assert.Null(Stock("3587614"));
+			Assert.Null(Counter.Stock("3587614"));
 			Assert.Equal("3587614         OIL FILTER                       19.75                           P", counter.Rows[0].TrimEnd());
 			Assert.Equal(new[] { "Welcome to Volvo Inventory!", "Merge Successful", "Delete this part", "Delete successful" }, counter.Answered);
 		}
@@ -115,13 +105,13 @@ public class EditTests
 			counter.Answer("Wrong Password", "OK");
 			counter.Answer("Password", "Cancel");
 			myEdit.buttonDelete.PerformClick();
-			Assert.NotNull(Stock("3812523"));
+			Assert.NotNull(Counter.Stock("3812523"));
 
 			counter.Answer("Password", Password("secret"));
 			counter.Answer("Delete this part", "Yes");
 			counter.Answer("Delete successful", "OK");
 			myEdit.buttonDelete.PerformClick();
-			Assert.Null(Stock("3812523"));
+			Assert.Null(Counter.Stock("3812523"));
 			Assert.Equal(new[] { "Password", "Wrong Password", "Password", "Password", "Delete this part", "Delete successful" },
 				counter.Answered.Skip(2));
 		}
@@ -137,14 +127,14 @@ public class EditTests
 
 			counter.Gui.buttonF5.PerformClick();
 			Assert.Equal("3860261         TRIM CYLINDER SEAL KIT          126.50 B2       1              2 P", counter.Rows[0].TrimEnd());
-			VO9_Bin myBin = Stock("3860261");
+			VO9_Bin myBin = Counter.Stock("3860261");
 			Assert.Equal(1, myBin.getQty());
 			Assert.Equal(2, myBin.YTD);
 			Assert.Equal("0.00", myBin.AvgCostString);
 
 			counter.Gui.buttonF6.PerformClick();
 			Assert.Equal("3860261         TRIM CYLINDER SEAL KIT          126.50 B2       2              2 P", counter.Rows[0].TrimEnd());
-			myBin = Stock("3860261");
+			myBin = Counter.Stock("3860261");
 			Assert.Equal(2, myBin.getQty());
 			Assert.Equal(2, myBin.YTD);
 			Assert.Equal("42.10", myBin.AvgCostString);
@@ -161,7 +151,7 @@ public class EditTests
 			counter.Enter("3587614");
 			counter.Answer("Password", "Cancel");
 			counter.Gui.buttonF5.PerformClick();
-			Assert.Equal(5, Stock("3587614").getQty());
+			Assert.Equal(5, Counter.Stock("3587614").getQty());
 			Assert.Equal("Password", counter.Answered.Last());
 
 			VO9_Files.setSecurity(false);
@@ -169,7 +159,7 @@ public class EditTests
 			VO9_Files.SoundTicks = true;
 			string myBeeps = Stderr(() => counter.Gui.buttonF5.PerformClick());
 			Assert.Equal("MessageBeep(1)\nBeep(400 Hz, 100 ms)\n", myBeeps);
-			Assert.Equal(4, Stock("3587614").getQty());
+			Assert.Equal(4, Counter.Stock("3587614").getQty());
 		}
 	}
 }

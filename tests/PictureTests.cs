@@ -30,7 +30,7 @@ public class PictureTests
 			counter.Menu("Pictures", "Crop pictures");
 			counter.Menu("Pictures", "Tile pictures", "Tile pictures 3 across");
 			counter.Menu("Pictures", "Size pictures", "250x250");
-			Restart(counter);
+			counter.Restart();
 
 			Assert.True(counter.Gui.menuItemViewPictures.Checked);
 			Assert.True(counter.Gui.menuItemViewCropPictureWindows.Checked);
@@ -121,16 +121,6 @@ public class PictureTests
 			Application.DoEvents();
 			Thread.Sleep(10);
 		}
-	}
-
-	/// <summary>Ends the program as File > Exit does (files closed) and starts it again.</summary>
-	static void Restart(Counter counter)
-	{
-		counter.Gui.myVO9.exit();
-		counter.Gui.Dispose();
-		counter.Gui = new VO9_GUI(new string[0]);
-		counter.Gui.Show();
-		Application.DoEvents();
 	}
 
 	static void SaveImage(string inPath, int inWidth, int inHeight)

@@ -29,16 +29,6 @@ public class PurchaseOrderTests
 		});
 	}
 
-	static VO9_Bin Stock(string inPartNumber)
-	{
-		VO9_Bin myBin = new VO9_Bin();
-		myBin.setPartNumber(inPartNumber);
-		VO9_Bin.openFile();
-		VO9_Bin.getPart(myBin, false);
-		VO9_Bin.closeFile();
-		return myBin;
-	}
-
 	static string[] Trimmed(Counter counter)
 	{
 		return counter.Rows.Select(r => r.TrimEnd()).ToArray();
@@ -80,7 +70,7 @@ public class PurchaseOrderTests
 			counter.Menu("Reports", "1.", "5.");
 			Assert.Equal("   1   3 3812523         B10      4    2    4   0          " + myToday + "  104.40", counter.Rows[0].TrimEnd());
 			Assert.False(File.Exists(counter.Dir + "PO000124.VO9"));
-			VO9_Bin myBin = Stock("3850598");
+			VO9_Bin myBin = Counter.Stock("3850598");
 			Assert.Equal(6, myBin.getQty());
 			Assert.Equal(0, myBin.getOrderQty());
 			Assert.Equal("        ", myBin.getPO());
@@ -116,7 +106,7 @@ public class PurchaseOrderTests
 
 			PickFile(counter, "PO000123.VO9");
 			counter.Menu("Reports", "1.", "5.");
-			VO9_Bin myBin = Stock("3850598");
+			VO9_Bin myBin = Counter.Stock("3850598");
 			Assert.Equal(4, myBin.getQty());
 			Assert.Equal(2, myBin.getOrderQty());
 			Assert.Equal("PO000123", myBin.getPO());
