@@ -565,7 +565,6 @@ public class VO9_Files
 
 	public static void setRegSize(int inWidth, int inHeight)
 	{
-		if (inWidth <= myMinSizeX || inHeight <= myMinSizeY) return;
 		mySizeX = inWidth;
 		mySizeY = inHeight;
 		putString("Main Size X", intString(inWidth));
