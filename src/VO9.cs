@@ -1086,6 +1086,7 @@ public class VO9
 								fileStream.Seek(2, System.IO.SeekOrigin.Current);
 							}
 						}
+						myVO9_PO_BackOrder.Dispose();
 					}
 					extendedCost += unitCost * newOrderQty;
 					extendedCostString = myVO9_Part.getShortCostPriceString();
@@ -2932,13 +2933,13 @@ public class VO9
 			{
 				System.Windows.Forms.MessageBox.Show("No inventory records found to copy. Record Count showing 0 records");
 			}
+			VOL_Bin_subset.closeFile();
 		}
 		else
 		{
 			System.Windows.Forms.MessageBox.Show("Your VOLSTOCK.TXT file was not found in the Harbor Marine folder.  Please ensure that the file has not been moved.", "File to be merged cannot be found");
 		}
 
-		VOL_Bin_subset.closeFile();
 		VO9_Bin.closeFile();
 	}
 

@@ -28,7 +28,6 @@ public class VO9_Files
 	private static string myCompanyName;
 	private static bool mySounds;
 	private static bool mySoundTicks;
-	private static bool myDetails;
 	private static int myHertz;
 	private static int myColor;
 	private static int myBackg;
@@ -105,6 +104,13 @@ public class VO9_Files
 				return;
 			}
 			myDirectory = withSeparator(value.Trim());
+			putString("Directory", myDirectory);
+			VO9_Part.setFileName(myDirectory + myPriceName);
+			VO9_Bin.setFileName(myDirectory + myStockName);
+			VO9_After.setFileName(myDirectory + myAfterName);
+			VO9_Inver.setFileName(myDirectory + myInverName);
+			VO9_Super.setFileName(myDirectory + mySuperName);
+			Xref_MGF.setMGFName(myDirectory + myMgfName);
 		}
 	}
 
@@ -184,8 +190,8 @@ public class VO9_Files
 
 	public static bool Details
 	{
-		get { return myDetails; }
-		set { myDetails = value; }
+		get { return myShowDetails; }
+		set { myShowDetails = value; }
 	}
 
 	public static bool ListBased
@@ -323,7 +329,7 @@ public class VO9_Files
 		putString("Sounds", boolString(mySounds));
 		putString("SoundTicks", boolString(mySoundTicks));
 		putString("Hertz", intString(myHertz));
-		putString("Details", boolString(myDetails));
+		putString("Show Details", boolString(myShowDetails));
 		putString("Color", intString(myColor));
 		putString("Backg", intString(myBackg));
 		putString("AccentColor", intString(myAccentColor));
@@ -738,7 +744,6 @@ public class VO9_Files
 		mySounds = getBool("Sounds", false);
 		mySoundTicks = getBool("SoundTicks", false);
 		myHertz = getInt("Hertz", 800);
-		myDetails = getBool("Details", false);
 		myColor = getInt("Color", 0);
 		myBackg = getInt("Backg", 16777215);
 		myAccentColor = getInt("AccentColor", 255);

@@ -42,7 +42,7 @@ public partial class VO9_GUI : System.Windows.Forms.Form{
 				}
 
 				if(menuItemViewPictures.Checked==true){ //Method to show the pictures for this part
-					string PictureStr = "VOL"+PartNumber.Trim();
+					string PictureStr = "VOL"+PartNumber;
 					ArrayList myPictures=null;
 					myPictures=myVO9.lookupMGF(PictureStr);
 					windowCount=-1;

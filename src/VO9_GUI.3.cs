@@ -177,6 +177,9 @@ public partial class VO9_GUI:Form {
     public void InfoFromExcelCallback(ArrayList multiList1, int myFieldSelection) {
         HeaderListbox.Items.Clear();
         HeaderListbox.Items.Add("                      SUMMARY OF EXCEL IMPORT INTO STOCK FILE");
+        HeaderListbox.Items.Add("");
+        HeaderListbox.Items.Add(menuImportInfoFromExcel.Text);
+        myVector = multiList1;
 
         displayVectorFullyQuick(multiList1);
 

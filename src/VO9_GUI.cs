@@ -641,7 +641,7 @@ public partial class VO9_GUI : Form {
 	/// <summary>
 	/// Pads each row with spaces and cuts it to exactly 82 characters. Each row is then hidden by
 	/// its prefix when the matching View option is off. For example, a row starting "Y1:" is
-	/// dropped when History is unticked, and one starting with sixteen spaces and "+SEE" is dropped
+	/// dropped when History is unticked, and one starting with eleven spaces and "+SEE" is dropped
 	/// when Aftermarket is unticked.
 	/// </summary>
 	private void displayVector(System.Collections.ArrayList inVector) {
@@ -669,7 +669,7 @@ public partial class VO9_GUI : Form {
 			                                      dataItem.Substring(0,3).Equals("Buy")) ) {
 				gateOpen = false;
 			}
-			if(!menuItemOptionsAftermarket.Checked & dataItem.Substring(0,20).Equals("                +SEE") ) {
+			if(!menuItemOptionsAftermarket.Checked & dataItem.Substring(0,15).Equals("           +SEE") ) {
 				gateOpen = false;
 			}
 			if(!menuItemOptionsRevSS.Checked & dataItem.Substring(0,3).Equals("Rev") ) {

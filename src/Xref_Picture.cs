@@ -108,24 +108,31 @@ public class Xref_Picture : System.Windows.Forms.Form
 
 	/// <summary>
 	/// Bitmap(string) keeps its file open while the bitmap lives, so the previous bitmap is
-	/// disposed before the load; load failures are caught and ignored.
+	/// disposed before the load; when the file can't be loaded the alternate file is shown, and
+	/// no image when that fails too.
 	/// </summary>
 	public virtual void setImage(String inFileName, String altFileName) 
 	{
-		// get bitmap size
-		try 
+		if (myBitmap != null) 
 		{
-			if (myBitmap != null) 
+			pictureBox1.Image = null;
+			myBitmap.Dispose();
+			myBitmap = null;
+		}
+		foreach (String fileName in new String[] { inFileName, altFileName }) 
+		{
+			// get bitmap size
+			try 
 			{
-				myBitmap.Dispose();
+				myBitmap    = new System.Drawing.Bitmap(fileName);
+				BitmapWidth = new System.Drawing.Point(myBitmap.Size).X;
+				BitmapHeight= new System.Drawing.Point(myBitmap.Size).Y;
+				pictureBox1.Image = myBitmap;
+				return;
+			} 
+			catch (Exception e) 
+			{
 			}
-			myBitmap    = new System.Drawing.Bitmap(inFileName);
-			BitmapWidth = new System.Drawing.Point(myBitmap.Size).X;
-			BitmapHeight= new System.Drawing.Point(myBitmap.Size).Y;
-			pictureBox1.Image = myBitmap;
-		} 
-		catch (Exception e) 
-		{
 		}
 	}
 

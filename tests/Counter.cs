@@ -65,7 +65,7 @@ sealed class Counter : IDisposable
 		Application.DoEvents();
 	}
 
-	static void Copy(string from, string to)
+	internal static void Copy(string from, string to)
 	{
 		Directory.CreateDirectory(to);
 		foreach (string file in Directory.GetFiles(from))

@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
 using Xunit;
@@ -54,6 +55,14 @@ public class DatabaseTests
 	[Fact]
 	public void MergeCopiesTheOldStockFileWithoutLeadingZeros()
 	{
+		// Without volstock.txt, at a start where no merge has opened it yet.
+		using (Counter counter = new Counter(dir => File.Delete(dir + "volstock.txt")))
+		{
+			typeof(VOL_Bin_subset).GetField("myFileStream", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
+			counter.Answer("File to be merged cannot be found", "OK");
+			counter.Menu("Reports", "5.", "10.");
+			Assert.Equal(new[] { "Welcome to Volvo Inventory!", "File to be merged cannot be found" }, counter.Answered);
+		}
 		using (Counter counter = new Counter().Stocked())
 		{
 			Assert.Equal(new[] { "Welcome to Volvo Inventory!", "Merge Successful" }, counter.Answered);
@@ -167,7 +176,8 @@ public class DatabaseTests
 			myDialog.buttonOK.PerformClick();
 			Application.DoEvents();
 
-			Assert.Equal(new[] { "                      SUMMARY OF EXCEL IMPORT INTO STOCK FILE" }, counter.Header);
+			Assert.Equal(new[] { "                      SUMMARY OF EXCEL IMPORT INTO STOCK FILE", "", "11. Stock Database - Import Stock data from Excel" }, counter.Header);
+			counter.Menu("View", "Show Aftermarket");
 			Assert.Equal(new[] {
 				"STOCK FIELD QTY FROM " + counter.Dir + "VO9IMPORT.xlsx",
 				"",

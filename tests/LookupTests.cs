@@ -79,6 +79,9 @@ public class LookupTests
 		{
 			counter.Enter("3587614");
 			Assert.Equal(3, counter.Rows.Count);
+			counter.Menu("View", "Show Aftermarket");
+			Assert.Single(counter.Rows);
+			counter.Menu("View", "Show Aftermarket");
 			counter.Menu("View", "Show Details");
 			Assert.Equal(7, counter.Rows.Count);
 			counter.Enter("COST");

@@ -3,6 +3,7 @@ using System.Drawing;
 using System.Drawing.Imaging;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Text;
 using System.Threading;
 using System.Windows.Forms;
@@ -57,6 +58,17 @@ public class PictureTests
 
 			counter.Enter("21951346");
 			Assert.Single(Shown(counter));
+
+			// A missing image leaves the alternate images\default.jpg, which Mono's GDI+ does not read.
+			counter.Enter("3860261");
+			Assert.Null(Assert.Single(Shown(counter)).pictureBox1.Image);
+
+			counter.Enter("21951346");
+			counter.Gui.DataDisplayListbox.SelectedIndex = 0;
+			typeof(Control).GetMethod("OnDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(counter.Gui.DataDisplayListbox, new object[] { EventArgs.Empty });
+			Assert.Equal("VOL21951346", Assert.Single(Shown(counter)).Text.Trim());
+
 			counter.Menu("Pictures", "Show pictures");
 			Assert.Empty(Shown(counter));
 			counter.Enter("3587614");

@@ -91,9 +91,11 @@ public class PurchaseOrderTests
 			counter.Menu("Reports", "1.", "4.");
 			Assert.Equal(2, counter.Rows.Count);
 
+			VO9_PO_BackOrder myDialog = null;
 			counter.Answer("Edit line on Purchase Order containing Back Order", form =>
 			{
-				((VO9_PO_BackOrder)form).editQtyArrived.Text = "4";
+				myDialog = (VO9_PO_BackOrder)form;
+				myDialog.editQtyArrived.Text = "4";
 				Counter.Click(form, "OK");
 			});
 			counter.Gui.DataDisplayListbox.SelectedIndex = 1;
@@ -101,6 +103,7 @@ public class PurchaseOrderTests
 				.Invoke(counter.Gui.DataDisplayListbox, new object[] { EventArgs.Empty });
 			Application.DoEvents();
 
+			Assert.True(myDialog.IsDisposed);
 			Assert.Equal("3812523          3\r\n3850598          4\r\n", File.ReadAllText(counter.Dir + "PO000123.VO9"));
 			Assert.Equal("   2   4 3850598         A2       0    1    6   6  PO000123 " + myToday + "     8.20", counter.Rows[1].TrimEnd());
 

@@ -104,13 +104,18 @@ public class SettingsTests
 			Assert.True(mySetup.editCompanyname.Enabled);
 			mySetup.editCompanyname.Text = "HARBOR MARINE";
 			mySetup.edit1n.Text = "200.00";
+			mySetup.checkBoxShowdetails.Checked = true;
 			mySetup.buttonSave.PerformClick();
 
 			counter.Restart();
 			Assert.Equal("HARBOR MARINE", counter.Gui.CompanyNameLabel.Text);
+			Assert.True(counter.Gui.menuItemOptionsDetails.Checked);
 			counter.Enter("21951346");
 			Assert.StartsWith("21951346        FUEL FILTER KIT                  82.40", counter.Rows[0]);
-			Assert.False(OpenSetup(counter, "").buttonSave.Enabled);
+			counter.Menu("View", "Show Details");
+			mySetup = OpenSetup(counter, "");
+			Assert.False(mySetup.buttonSave.Enabled);
+			Assert.False(mySetup.checkBoxShowdetails.Checked);
 			Assert.Equal(new[] { "Welcome to Volvo Inventory!" }, counter.Answered);
 		}
 	}
@@ -147,14 +152,26 @@ public class SettingsTests
 	[Fact]
 	public void DataFileRootShowsAndSetsTheDataFolder()
 	{
-		using (Counter counter = new Counter(dir => System.IO.Directory.CreateDirectory(dir + "BACKUP")))
+		using (Counter counter = new Counter(dir => Counter.Copy(Counter.Repo + "/data", dir + "BACKUP")).Stocked())
 		{
+			// The copy differs from the first folder in one description.
+			string myCopy = counter.Dir + "BACKUP/";
+			System.IO.File.Copy(counter.Dir + "VO9STOCK.DAT", myCopy + "VO9STOCK.DAT");
+			System.IO.File.WriteAllText(myCopy + "VO9PRICE.TXT", System.IO.File.ReadAllText(myCopy + "VO9PRICE.TXT").Replace("SEAL KIT", "SEAL SET"));
 			counter.Enter("DATAFILEROOT?");
 			Assert.Equal(counter.Dir, counter.Gui.EnterPartnumberEdit.Text);
 			counter.Enter("DATAFILEROOTbackup");
 			Assert.Equal("BACKUP/", VO9_Files.Directory);
+			counter.Enter("3860261");
+			counter.Gui.buttonF6.PerformClick();
+			string myRow = "3860261         TRIM CYLINDER SEAL SET          126.50 B2       3              1 P";
+			Assert.Equal(myRow, counter.Rows[0].TrimEnd());
+
+			counter.Restart();
 			counter.Enter("DATAFILEROOT?");
 			Assert.Equal("BACKUP/", counter.Gui.EnterPartnumberEdit.Text);
+			counter.Enter("3860261");
+			Assert.Equal(myRow, counter.Rows[0].TrimEnd());
 		}
 	}
 
