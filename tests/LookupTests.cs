@@ -3,6 +3,12 @@ using Xunit;
 
 public class LookupTests
 {
+	/// <summary>The lookup of 21951346 with Show Reverse SS ticked, on the stocked sample data.</summary>
+	internal static readonly string[] ReverseRows = {
+		"21951346        FUEL FILTER KIT                  41.20                           P",
+		"Rev: 3852475         -> 21951346                       C3       2",
+		"Rev:  3840525         -> 3852475" };
+
 	[Fact]
 	public void LookupShowsStockSupersedesAftermarketAndDetails()
 	{
@@ -20,10 +26,7 @@ public class LookupTests
 
 			counter.Menu("View", "Show Reverse SS");
 			counter.Enter("21951346");
-			Assert.Equal(new[] {
-				"21951346        FUEL FILTER KIT                  41.20                           P",
-				"Rev: 3852475         -> 21951346                       C3       2",
-				"Rev:  3840525         -> 3852475" }, counter.Rows.Select(r => r.TrimEnd()));
+			Assert.Equal(ReverseRows, counter.Rows.Select(r => r.TrimEnd()));
 
 			counter.Enter("3812523");
 			Assert.Equal("           +SEE SIERRA.... 18-3087", counter.Rows[2].TrimEnd());

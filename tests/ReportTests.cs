@@ -190,10 +190,7 @@ public class ReportTests
 				counter.Menu("View", "Show Reverse SS");
 				counter.Enter("21951346");
 
-				Assert.Equal(new[] {
-					"21951346        FUEL FILTER KIT                  41.20                           P",
-					"Rev: 3852475         -> 21951346                       C3       2",
-					"Rev:  3840525         -> 3852475" }, counter.Rows.Select(r => r.TrimEnd()));
+				Assert.Equal(LookupTests.ReverseRows, counter.Rows.Select(r => r.TrimEnd()));
 				Assert.Equal(new[] { "Welcome to Volvo Inventory!", "Merge Successful", "Utilities, Update Volvo Prefixes" }, counter.Answered);
 			}
 		});
