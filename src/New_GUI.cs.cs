@@ -122,7 +122,7 @@
                                                       }
                                                       else
                                                       {
-                                                          VO9_Files.Directory = EnterPartnumberEdit.Text.ToUpper().Substring(12).Trim();
+                                                          VO9_Files.Directory = EnterPartnumberEdit.Text.Trim().ToUpper().Substring(12).Trim();
                                                           EnterPartnumberEdit.Clear();
                                                       }
                                                   }
@@ -270,7 +270,7 @@
               Process.Start("notepad.exe ",
                                VO9_Files.Directory + "VO9_out.txt");
           }
-          catch(IOException)
+          catch(System.ComponentModel.Win32Exception)
           {
               System.Console.Out.WriteLine("IOException running notepad.exe");
           }
@@ -291,7 +291,7 @@
               Process.Start("notepad.exe",
                                VO9_Files.Directory + "VO9_PICK.TXT");
           }
-          catch(IOException)
+          catch(System.ComponentModel.Win32Exception)
           {
               System.Console.Out.WriteLine("IOException running notepad.exe");
           }
@@ -680,7 +680,7 @@
               {
               Process.Start("http://www.vendorweb.example");
               }
-              catch (System.IO.IOException)
+              catch (System.ComponentModel.Win32Exception)
               {
                   System.Console.Out.WriteLine("IOException running browser");
               }
@@ -698,7 +698,7 @@
               {
               Process.Start("http://www.partshelp.example");
               }
-              catch (System.IO.IOException)
+              catch (System.ComponentModel.Win32Exception)
               {
                   System.Console.Out.WriteLine("IOException running browser");
               }
@@ -711,7 +711,7 @@
               {
               Process.Start("http://www.partshelp.example/vo9win");
               }
-              catch (System.IO.IOException)
+              catch (System.ComponentModel.Win32Exception)
               {
                   System.Console.Out.WriteLine("IOException running browser");
               }

@@ -103,7 +103,7 @@ public class VO9_AboutGUI:System.Windows.Forms.Form {
 	
 	protected override void Dispose( bool disposing )
 	{
-		base.Dispose( true ); //Always dispose.
+		base.Dispose( disposing );
 		if( disposing )
 		{
 			if (components != null) 

@@ -192,7 +192,7 @@ public class VO9_Edit : System.Windows.Forms.Form
 
     protected override void Dispose(bool disposing)
     {
-        base.Dispose(true);
+        base.Dispose(disposing);
         if (disposing & components != null)
         {
             components.Dispose();
@@ -394,16 +394,17 @@ public class VO9_Edit : System.Windows.Forms.Form
             this.editQuantity.Text = intConvert.ToString();
             if (intConvert < myVO9_Bin.getQty())
             {
-                // if number is smaller than original qty, add the difference to the YTD
+                // if number is smaller than the last qty, add the difference to the YTD
                 myVO9_Bin.YTD = (short)((int)myVO9_Bin.YTD + ((int)myVO9_Bin.getQty() - intConvert));
                 this.editYtd.Text = myVO9_Bin.YTDString;
             }
             else
             {
-                // if number is greater than or equal to original qty, recalculate the avg cost
+                // if number is greater than or equal to the last qty, recalculate the avg cost
                 myVO9_Bin.recalculateAverageCost((short)(intConvert - (int)myVO9_Bin.getQty()), myVO9_Part.getCostPrice());
                 this.editAvgCost.Text = myVO9_Bin.AvgCostString;
             }
+            myVO9_Bin.setQty((short)intConvert);
         }
         catch (System.Exception)
         {

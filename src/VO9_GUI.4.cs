@@ -1,6 +1,6 @@
 /*
  * Starts the program: opens a current-user registry subkey for writing, then runs the main form;
- * any exception from either step shows a security-level stop message instead.
+ * any exception from either step shows a security-level stop message, with the error's text, instead.
  */
 using System;
 using System.Windows.Forms;
@@ -18,7 +18,7 @@ public partial class VO9_GUI : System.Windows.Forms.Form
 		}
 		catch ( System.Exception er0 )
 		{
-			MessageBox.Show("Your Security Level needs to be adjusted to run this Ixvovo Inventory program from a network drive.\n\n Please call Ixvovo Support (555) 010-0199 for assistance.", "Your Microsoft .NET security level needs to be adjusted", MessageBoxButtons.OK, MessageBoxIcon.Stop);
+			MessageBox.Show("Your Security Level needs to be adjusted to run this Ixvovo Inventory program from a network drive.\n\n Please call Ixvovo Support (555) 010-0199 for assistance.\n\n" + er0.Message, "Your Microsoft .NET security level needs to be adjusted", MessageBoxButtons.OK, MessageBoxIcon.Stop);
 		}
 	}
 }

@@ -500,7 +500,7 @@ public partial class VO9_GUI : Form {
 	/// </summary>
 	protected override void Dispose(bool disposing) {
 		// The base form is disposed before the components container.
-		base.Dispose( true );
+		base.Dispose( disposing );
 		if( disposing ) {
 			if( components != null ) {
 				components.Dispose();
@@ -572,15 +572,17 @@ public partial class VO9_GUI : Form {
 	}
 	/// <summary>
 	/// Starts the timed demo, or stops it if it is already running. The tick interval in
-	/// milliseconds is taken from the entry box, with 1000 used when the text is not a number.
+	/// milliseconds is taken from the entry box, with 1000 used when the text is not a positive int.
 	/// </summary>
 	private void demo12() {
 		windowCount = windowMax - 1;
 		int timeValue;
 		try {
 			timeValue = int.Parse(EnterPartnumberEdit.Text);
+			if(timeValue < 1) timeValue = 1000;
 		}
         catch(System.FormatException) { timeValue = 1000; }
+        catch(System.OverflowException) { timeValue = 1000; }
         
 		if(demoTimer == null) {
 			demoTimer = new System.Windows.Forms.Timer();

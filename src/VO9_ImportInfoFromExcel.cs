@@ -48,7 +48,7 @@ public class VO9_ImportInfoFromExcel : System.Windows.Forms.Form
 
 	protected override void Dispose(bool disposing)
 	{
-		base.Dispose(true);
+		base.Dispose(disposing);
 		if (disposing && (components != null))
 		{
 			components.Dispose();

@@ -72,7 +72,7 @@ public class VO9_PO_BackOrder : System.Windows.Forms.Form
 
 	protected override void Dispose( bool disposing )
 	{
-        base.Dispose( true );
+        base.Dispose( disposing );
 		if( disposing )
 		{
 			if(components != null)
@@ -84,13 +84,16 @@ public class VO9_PO_BackOrder : System.Windows.Forms.Form
 
 	void buttonOK_click(Object source, EventArgs e ) 
 	{
-        // If the text isn't a whole number, nothing is sent, but the button's DialogResult still
-        // applies.
+        // If the text isn't a whole number that an int holds, nothing is sent, but the button's
+        // DialogResult still applies.
         try
         {
             myVO9.POEditBackorders_setQuantity( Int32.Parse(editQtyArrived.Text.Trim()));
         }
         catch( System.FormatException)
+        {
+        }
+        catch( System.OverflowException)
         {
         }
 	}
@@ -107,7 +110,7 @@ public class VO9_PO_BackOrder : System.Windows.Forms.Form
 	
 	void editQtyArrived_leave(Object source, EventArgs e ) 
 	{
-		// Warns only above 1000 and changes nothing; non-numeric text is ignored here.
+		// Warns only above 1000 and changes nothing; non-numeric or too long text is ignored here.
 		try
 		{
 			if ( Int32.Parse(editQtyArrived.Text.Trim()) > 1000 )
@@ -116,6 +119,9 @@ public class VO9_PO_BackOrder : System.Windows.Forms.Form
 			}
 		}
 		catch( FormatException er)
+		{
+		}
+		catch( OverflowException er)
 		{
 		}
 	}

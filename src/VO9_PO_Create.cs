@@ -32,7 +32,7 @@ public class VO9_PO_Create : System.Windows.Forms.Form
 
 	protected override void Dispose(bool disposing)
 	{
-        base.Dispose(true);
+        base.Dispose(disposing);
 		if (disposing && (components != null))
 		{
             components.Dispose();
@@ -90,7 +90,7 @@ public class VO9_PO_Create : System.Windows.Forms.Form
 		editPurchaseOrderNumber.AcceptsReturn = true;
 		editPurchaseOrderNumber.Font = new System.Drawing.Font("Courier New", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 		editPurchaseOrderNumber.Location = new System.Drawing.Point(168, 40);
-		editPurchaseOrderNumber.MaxLength = 0;
+		editPurchaseOrderNumber.MaxLength = 8;
 		editPurchaseOrderNumber.Name = "editPurchaseOrderNumber";
 		editPurchaseOrderNumber.Size = new System.Drawing.Size(64, 21);
 		editPurchaseOrderNumber.TabIndex = 0;

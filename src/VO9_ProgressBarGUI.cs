@@ -123,7 +123,7 @@ public class VO9_ProgressBarGUI : System.Windows.Forms.Form
 
     protected override void Dispose(bool disposing)
     {
-        base.Dispose(true);
+        base.Dispose(disposing);
         if (disposing)
         {
             if (components != null)

@@ -263,7 +263,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	/// </summary>
 	protected override void Dispose( bool disposing )
 	{
-		base.Dispose(true);
+		base.Dispose(disposing);
 		if( disposing )
 		{
 			if( components != null )
@@ -357,7 +357,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 			intYN = (int)MessageBox.Show("The password you typed is longer than 60 characters.  Do you want it changed to the previous value?", "Too Long",MessageBoxButtons.YesNo);
 			if (intYN == (int) DialogResult.Yes)
 			{
-				editPassword.Text = VO9_Files.Password;
+				editPassword.Text = buttonSave.Enabled ? VO9_Files.Password : "";
 			}
 			else
 			{
@@ -3290,6 +3290,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 		this.edit10r.TabIndex = 98;
 		this.edit10r.Text = "0.01";
 		this.edit10r.TextAlign = HorizontalAlignment.Right;
+		this.edit10r.Leave += new System.EventHandler(this.edit10r_leave);
 		// 
 		// edit9r
 		// 

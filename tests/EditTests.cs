@@ -79,6 +79,12 @@ public class EditTests
 
 			counter.Gui.buttonF1.PerformClick();
 			myEdit = counter.Open<VO9_Edit>();
+			myEdit.ActiveControl = myEdit.editQuantity;
+			myEdit.editQuantity.Text = "4";
+			myEdit.ActiveControl = myEdit.editBin;
+			myEdit.ActiveControl = myEdit.editQuantity;
+			myEdit.ActiveControl = myEdit.editBin;
+			Assert.Equal("6", myEdit.editYtd.Text.Trim());
 			counter.Answer("Delete this part", "Yes");
 			counter.Answer("Delete successful", "OK");
 			myEdit.buttonDelete.PerformClick();

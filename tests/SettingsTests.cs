@@ -98,6 +98,10 @@ public class SettingsTests
 			counter.Menu("File", "Setup");
 			mySetup = counter.Open<VO9_Setup>();
 			Assert.False(mySetup.editCompanyname.Enabled);
+			counter.Answer("Too Long", "Yes");
+			TypePassword(mySetup, new string('X', 61));
+			TypePassword(mySetup, mySetup.editPassword.Text);
+			Assert.False(mySetup.buttonSave.Enabled);
 			TypePassword(mySetup, "wrong");
 			Assert.False(mySetup.buttonSave.Enabled);
 			TypePassword(mySetup, "Secret");
@@ -116,7 +120,7 @@ public class SettingsTests
 			mySetup = OpenSetup(counter, "");
 			Assert.False(mySetup.buttonSave.Enabled);
 			Assert.False(mySetup.checkBoxShowdetails.Checked);
-			Assert.Equal(new[] { "Welcome to Volvo Inventory!" }, counter.Answered);
+			Assert.Equal(new[] { "Welcome to Volvo Inventory!", "Too Long" }, counter.Answered);
 		}
 	}
 
