@@ -55,7 +55,7 @@ public class Hug
   public static int BytesToInt16(sbyte byte0, sbyte byte1)
   {
     //implicit to short(cast)
-    return (short) ( (byte1 << 8) | byte0);
+    return (short) ( (byte1 << 8) | (byte0 & 0xFF));
   }
 
   //Convert int to byte

@@ -41,6 +41,7 @@ class VO9_After
         }
         catch (IOException)
         {
+            myFileStream = null;
             Console.Out.WriteLine("VO9_After file creation error");
             MessageBox.Show("The aftermarket database could not be found.\r\nThis probably means that your data files are in the wrong folder.", "Aftermarket Database Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -81,17 +82,20 @@ class VO9_After
 			if (comp == 0)
 			{
 				match = true;
-				while (Hug.ASCIICompare(inAfter.getPartNumber(), PN) == 0)
+				while (Hug.ASCIICompare(inAfter.getPartNumber(), PN) == 0 & search_index > 1)
 				{
 					search_index = search_index - 1; // the list is one too far forward so back up one
 					RecordSeek(search_index - 1);
 					ReadAfter(inAfter);
 				}
+				if (Hug.ASCIICompare(inAfter.getPartNumber(), PN) == 0)
+					RecordSeek(search_index - 1); // the first record matches, so read on from it
 				VO9_After tempAfter = new VO9_After();
 				ReadAfter(tempAfter);
 				while (Hug.ASCIICompare(tempAfter.getPartNumber(), PN) == 0)
 				{
 					inVector.Add(tempAfter);
+					if (myFileStream.Position >= myFileStream.Length) break;
 					tempAfter = new VO9_After();
 					ReadAfter(tempAfter);
 				}
@@ -142,10 +146,11 @@ class VO9_After
 					RecordSeek(search_index - 1);
 					ReadAfterPartNumber(tempAfter);
 				}
-				search_index++;  //offset so the pos in Vo9_After is correct
+				if (Hug.ASCIICompare(tempAfter.getPartNumber(), inAfter.getPartNumber()) != 0)
+					search_index++;  //offset so the pos in Vo9_After is correct
 				RecordSeek(search_index - 1);
 				ReadAfter(tempAfter);
-				while (!match & Hug.ASCIICompare(tempAfter.getPartNumber(), inAfter.getPartNumber()) == 0 & search_index < NumRecords())
+				while (!match & Hug.ASCIICompare(tempAfter.getPartNumber(), inAfter.getPartNumber()) == 0 & search_index <= NumRecords())
 				{
 					//NOTE: this calls EqualsUPC because some of there info in
 					//the records is not important in vo9after
@@ -197,7 +202,8 @@ class VO9_After
         long numrecs = 0;
         try
         {
-            numrecs = myFileStream.Length / RecordLength;
+            if (myFileStream != null)
+                numrecs = myFileStream.Length / RecordLength;
         }
         catch (IOException)
         {

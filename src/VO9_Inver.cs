@@ -28,6 +28,7 @@ class VO9_Inver
         }
         catch (IOException)
         {
+            myFileStream = null;
             Console.Out.WriteLine("VO9_Inver file open error");
             MessageBox.Show("The reverse aftermarket database could not be found.\r\nThis probably means that your data files are in the wrong folder.", "Aftermarket Database Error", MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
@@ -111,7 +112,8 @@ class VO9_Inver
     	long numrecs = 0;
 		try
 		{
-			numrecs = myFileStream.Length / RecordLength;
+			if (myFileStream != null)
+				numrecs = myFileStream.Length / RecordLength;
 		}
 		catch (IOException)
 		{

@@ -525,7 +525,8 @@ public class VO9_Part
     {
         // Merges the sorted appends file into the sorted main file, writing a new file and
         // swapping it in. It returns how many written records are superseded. If the appends file
-        // is empty, nothing changes and 0 is returned.
+        // is empty, nothing changes and 0 is returned; 0 too when the merge fails, and the main
+        // file is opened again.
         int supersedesFound = 0;
         if (NumRecords(myFileStream2) > 0)
         {
@@ -639,6 +640,8 @@ public class VO9_Part
             catch (System.IO.IOException e)
             {
                 System.Console.Out.WriteLine("Volvo Part sort appends error");
+                supersedesFound = 0;
+                if (!myFileStream.CanRead) openFile();
             }
         }
         // The appends stream is left closed and is not reopened here.
@@ -708,6 +711,7 @@ public class VO9_Part
         catch (System.IO.IOException inIOException)
         {
             System.Console.Out.WriteLine("VO9 Part copy delete error");
+            if (!myFileStream.CanRead) openFile();
         }
         progressBarGUI.Dispose();
     }

@@ -132,6 +132,7 @@ public class VOL_Bin_subset
     copyVOL_Bin_subset.PartNumber = inVOL_Bin_subset.PartNumber;
     copyVOL_Bin_subset.Bin = inVOL_Bin_subset.Bin;
     copyVOL_Bin_subset.Info = inVOL_Bin_subset.Info;
+    copyVOL_Bin_subset.Notes = inVOL_Bin_subset.Notes;
     copyVOL_Bin_subset.AvgCost = inVOL_Bin_subset.AvgCost;
     copyVOL_Bin_subset.Qty = inVOL_Bin_subset.Qty;
     for (int i = 0; i < 10; i++)
@@ -153,7 +154,7 @@ public class VOL_Bin_subset
 
   /// <summary>
   /// Opens an existing file for reading and writing, with a buffer of one record. On an IOException
-  /// it only logs, leaving the previous stream in place.
+  /// it logs and drops the stream, so NumRecords gives 0.
   /// </summary>
   public static void openFile()
   {
@@ -163,6 +164,7 @@ public class VOL_Bin_subset
     }
     catch (System.IO.IOException)
     {
+      myFileStream = null;
       System.Console.Out.WriteLine("VOL_Bin_subset file open error");
     }
   }
@@ -186,7 +188,8 @@ public class VOL_Bin_subset
   {
     try
     {
-      myFileStream.Close();
+      if (myFileStream != null)
+        myFileStream.Close();
     }
     catch (System.IO.IOException)
     {
@@ -1141,7 +1144,8 @@ public class VOL_Bin_subset
     try
     {
         // Integer division ignores any partial record at the end of the file.
-        NumRecords = myFileStream.Length / RecordLength;
+        if (myFileStream != null)
+            NumRecords = myFileStream.Length / RecordLength;
     }
     catch (System.IO.IOException)
     {

@@ -74,6 +74,14 @@ public class DatabaseTests
 			Assert.Equal("A1    ENGINE ROOM SHELF   FITS D4 AND D6", myPart.getBin() + myPart.getNotes() + myPart.getInfo().TrimEnd());
 			Assert.Equal("12.40 5 2 8 3 11 9", myPart.AvgCostString + " " + myPart.getQty() + " " + myPart.getMin() + " " + myPart.getMax() + " "
 				+ myPart.YTDString + " " + myPart.getYearString(1) + " " + myPart.getYearString(2));
+
+			// volstock.txt held by another program, after a merge in this session.
+			using (File.Open(counter.Dir + "volstock.txt", FileMode.Open, FileAccess.ReadWrite, FileShare.None))
+			{
+				counter.Answer("", "OK");
+				counter.Menu("Reports", "5.", "10.");
+			}
+			Assert.Equal(new[] { "Welcome to Volvo Inventory!", "Merge Successful", "" }, counter.Answered);
 		}
 	}
 

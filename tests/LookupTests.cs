@@ -1,3 +1,4 @@
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -104,6 +105,30 @@ public class LookupTests
 			counter.Menu("View", "Font size", "14 point");
 			Assert.Equal(14f, counter.Gui.DataDisplayListbox.Font.Size);
 			Assert.True(counter.Gui.menuItemFont14.Checked);
+		}
+	}
+
+	[Fact]
+	public void AftermarketRowsAtTheFileEndsShowAndAMissingReverseFileIsReported()
+	{
+		using (Counter counter = new Counter(dir =>
+		{
+			byte[] myAfter = File.ReadAllBytes(dir + "VO9AFTER.TXT");
+			File.WriteAllBytes(dir + "VO9AFTER.TXT", myAfter.Skip(56).Take(myAfter.Length - 112).ToArray());
+			File.Delete(dir + "VO9INVER.TXT");
+		}))
+		{
+			for (int i = 0; i < 3; i++)
+			{
+				counter.Answer("Aftermarket Database Error", "OK");
+			}
+			counter.Enter("3587614");
+			Assert.Equal("           +SEE BAR CODE.. 0123456789012", counter.Rows[1].TrimEnd());
+			counter.Enter("3812523");
+			Assert.Equal("           +SEE SIERRA.... 18-3087", counter.Rows.Last().TrimEnd());
+			counter.Enter("18-3087");
+			Assert.Equal(14, counter.Rows.Count);
+			Assert.Equal(new[] { "Welcome to Volvo Inventory!" }.Concat(Enumerable.Repeat("Aftermarket Database Error", 3)), counter.Answered);
 		}
 	}
 }
