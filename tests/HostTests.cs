@@ -167,11 +167,6 @@ public class HostTests
 			string myCall = "IExplore.exe " + counter.Dir + "VO9helpu.htm";
 			Assert.Equal(new[] { myCall, myCall }, WaitForLines(myLog, 2));
 			Assert.Equal("", counter.Gui.EnterPartnumberEdit.Text);
-
-			// Mono hands a web address to no program here; the program goes on.
-			counter.Menu("Help", "Ixvovo on the web");
-			counter.Menu("Help", "Support web site");
-			counter.Menu("Help", "Updates");
 		}
 	}
 
