@@ -2057,15 +2057,15 @@ public class VO9
         VO9_Bin.openFile();
         Xref_MGF.openFile();
 
-        VO9_ProgressBarGUI bin = new VO9_ProgressBarGUI();
-		bin.Minimum = 0;
-		bin.Maximum = (int) VO9_Bin.NumRecords();
-		bin.Step = 1;
-		bin.Minimum2 = 0;
-		bin.Maximum2 = (int) VO9_Bin.NumRecords() * 2;
-		bin.Step2 = 1;
-		bin.Visible2 = true;
-		bin.Show();
+        VO9_ProgressBarGUI ProgressBarGUI = new VO9_ProgressBarGUI();
+		ProgressBarGUI.Minimum = 0;
+		ProgressBarGUI.Maximum = (int) VO9_Bin.NumRecords();
+		ProgressBarGUI.Step = 1;
+		ProgressBarGUI.Minimum2 = 0;
+		ProgressBarGUI.Maximum2 = (int) VO9_Bin.NumRecords() * 2;
+		ProgressBarGUI.Step2 = 1;
+		ProgressBarGUI.Visible2 = true;
+		ProgressBarGUI.Show();
 
 		byte[][] myBytes = new byte[(int) VO9_Bin.NumRecords() - 2][];
 
@@ -2092,8 +2092,8 @@ public class VO9
 
 			for (int i = 0; i < VO9_Bin.NumRecords() - 2; i++)
 			{
-                bin.step();
-                bin.step2();
+                ProgressBarGUI.step();
+                ProgressBarGUI.step2();
 				myBytes[i] = VO9_Bin.getBinSort(i + 1);
 
 				//take bytes 15-20, which is where the bin location
@@ -2115,8 +2115,8 @@ public class VO9
 		{
 			for (int i = 0; i < VO9_Bin.NumRecords() - 2; i++)
 			{
-                bin.step();
-                bin.step2();
+                ProgressBarGUI.step();
+                ProgressBarGUI.step2();
                 myBytes[i] = VO9_Bin.getBinSort(i + 1);
 			}
 		}
@@ -2127,8 +2127,8 @@ public class VO9
 
         for (int i = 1; i < VO9_Bin.NumRecords() - 1; i++)
 		{
-            bin.step();
-            bin.step2();
+            ProgressBarGUI.step();
+            ProgressBarGUI.step2();
             //if MinBin<=bin location field <= MaxBin
             if (Hug.ASCIICompare(MinBin, ascii.GetString(myBytes[i - 1], 15, 6)) <= 0 &
                 Hug.ASCIICompare(ascii.GetString(myBytes[i - 1], 15, 6), MaxBin) <= 0)
@@ -2151,7 +2151,7 @@ public class VO9
 		VO9_Part.closeFile();
 		Xref_MGF.closeFile();
 		
-        bin.Dispose();
+        ProgressBarGUI.Dispose();
 		return multiList1;
 	}
 	
