@@ -711,42 +711,42 @@ public class VO9
 	public virtual void F5andF6Callback(string inPartNumber, short inInt)
 	{
 		
-		global::VO9_Part.openFile();
-		global::VO9_Bin.openFile();
+		VO9_Part.openFile();
+		VO9_Bin.openFile();
 		
-		VO9_Bin VO9_Bin = new VO9_Bin();
-		VO9_Bin.setPartNumber(inPartNumber);
+		VO9_Bin myVO9_Bin = new VO9_Bin();
+		myVO9_Bin.setPartNumber(inPartNumber);
 
 		// correct behavior: if they are receiving, use average cost,
 		// if they are selling, use average cost and update ytd
-		VO9_Part VO9_Part = new VO9_Part();
-		VO9_Bin.getPart(VO9_Bin, false);
-		VO9_Part.setPartNumber(VO9_Bin.getPartNumber());
-		if (VO9_Part.getPart(VO9_Part))
+		VO9_Part myVO9_Part = new VO9_Part();
+		VO9_Bin.getPart(myVO9_Bin, false);
+		myVO9_Part.setPartNumber(myVO9_Bin.getPartNumber());
+		if (VO9_Part.getPart(myVO9_Part))
 		{
 			if (inInt < 0)
 			{
-				VO9_Bin.YTD = (short) (VO9_Bin.YTD - inInt);
+				myVO9_Bin.YTD = (short) (myVO9_Bin.YTD - inInt);
 			}
 			else
 			{
-				VO9_Bin.recalculateAverageCost((short) inInt, VO9_Part.getCostPrice());
+				myVO9_Bin.recalculateAverageCost((short) inInt, myVO9_Part.getCostPrice());
 			}
 		}
 		else
 		{
 			if (inInt < 0)
 			{
-				VO9_Bin.YTD = (short) (VO9_Bin.YTD - inInt);
+				myVO9_Bin.YTD = (short) (myVO9_Bin.YTD - inInt);
 			}
 		}
 		
-		VO9_Bin.setQty((short) (VO9_Bin.getQty() + inInt));
-		VO9_Bin.savePart(VO9_Bin);
+		myVO9_Bin.setQty((short) (myVO9_Bin.getQty() + inInt));
+		VO9_Bin.savePart(myVO9_Bin);
 		VO9_Bin.closeFile();
 		VO9_Part.closeFile();
 		
-		myVO9_GUI.refreshAfterEdit(VO9_Part, VO9_Bin);
+		myVO9_GUI.refreshAfterEdit(myVO9_Part, myVO9_Bin);
 	}
 
 
