@@ -539,7 +539,7 @@ public class VO9
             {
                 {
                     System.String tempString = b.PadRight(18);
-                    b = tempString.Substring(0, (int)(18));
+                    b = tempString.Substring(0, 18);
                 }
                 myVO9_Inver.setLine(b);
                 if (VO9_Inver.getInver(myVO9_Inver))
@@ -730,7 +730,7 @@ public class VO9
 			}
 			else
 			{
-				myVO9_Bin.recalculateAverageCost((short) inInt, myVO9_Part.getCostPrice());
+				myVO9_Bin.recalculateAverageCost(inInt, myVO9_Part.getCostPrice());
 			}
 		}
 		else
@@ -1229,7 +1229,7 @@ public class VO9
 				myVO9_Part.setPartNumber(Ixvovo_Bin.getPartNumber());
 				if (VO9_Part.getPart(myVO9_Part))
 				{
-					unitCost = myVO9_Part.getCostPrice((int) qty);
+					unitCost = myVO9_Part.getCostPrice(qty);
 					extendedCost += unitCost * qty;
 					extendedCostString = myVO9_Part.getExtendedCostPriceString(qty);
 				}
@@ -2973,7 +2973,7 @@ public class VO9
 
 		for (int counter = 0; counter < VO9_Part.NumRecords(); counter++)
 		{
-			ProgressBarGUI.Value = (int) (counter * 100) / (int) VO9_Part.NumRecords();
+			ProgressBarGUI.Value = (counter * 100) / (int) VO9_Part.NumRecords();
 			VO9_Part.getPartByIndex(myVO9_Part, counter);
 			int k = Hug.ASCIICompare(myVO9_Part.getPartNumber(), lastVO9_Part.getPartNumber());
 			if (k <= 0) //two records are equal OR out of order
@@ -3019,7 +3019,7 @@ public class VO9
 
 		for (int counter = 0; counter < VO9_Part.NumRecords(); counter++)
 		{
-            ProgressBarGUI.Value = (int)(counter * 100) / (int)VO9_Part.NumRecords();
+            ProgressBarGUI.Value = (counter * 100) / (int)VO9_Part.NumRecords();
 
 			VO9_Part.getPartByIndex(myVO9_Part, counter);
             if (myVO9_Part.getPartNumber().Equals(last_pn))
@@ -3057,8 +3057,8 @@ public class VO9
 
 		for (int counter = 0; counter < VO9_Part.NumRecords(); counter++)
 		{
-			ProgressBarGUI.Value = (int) (counter * 50) / (int) VO9_Part.NumRecords();
-			ProgressBarGUI.Value2 = (int) (counter * 100) / (int) VO9_Part.NumRecords();
+			ProgressBarGUI.Value = (counter * 50) / (int) VO9_Part.NumRecords();
+			ProgressBarGUI.Value2 = (counter * 100) / (int) VO9_Part.NumRecords();
 
 			VO9_Part.getPartByIndex(myVO9_Part, counter);
             if (myVO9_Part.getPartNumber().Equals(last_pn))
@@ -3115,7 +3115,7 @@ public class VO9
 
 		for (int counter = 0; counter < VO9_Part.NumRecords(); counter++)
 		{
-			ProgressBarGUI.Value = (int) (counter * 100) / (int) VO9_Part.NumRecords();
+			ProgressBarGUI.Value = (counter * 100) / (int) VO9_Part.NumRecords();
 			VO9_Part.getPartByIndex(myVO9_Part, counter);
 			if (invalidPart(myVO9_Part))
 			{
@@ -3147,8 +3147,8 @@ public class VO9
 
 		for (int counter = 0; counter < VO9_Part.NumRecords(); counter++)
 		{
-			ProgressBarGUI.Value = (int) (counter * 50) / (int) VO9_Part.NumRecords();
-			ProgressBarGUI.Value2 = (int) (counter * 100) / (int) VO9_Part.NumRecords();
+			ProgressBarGUI.Value = (counter * 50) / (int) VO9_Part.NumRecords();
+			ProgressBarGUI.Value2 = (counter * 100) / (int) VO9_Part.NumRecords();
 			
 			VO9_Part.getPartByIndex(myVO9_Part, counter);
 			if (invalidPart(myVO9_Part))
@@ -3228,7 +3228,7 @@ public class VO9
         long myNumRecords = VO9_After.NumRecords();
 		for (int i = 0; i < VO9_Part.NumRecords(); i++)
 		{
-			ProgressBarGUI.Value = (int) (i * 100) / (int) VO9_Part.NumRecords();;
+			ProgressBarGUI.Value = (i * 100) / (int) VO9_Part.NumRecords();;
 			VO9_Part.getPartByIndex(myVO9_Part, i);
 		}
 		ProgressBarGUI.Dispose();
@@ -3256,7 +3256,7 @@ public class VO9
 		VO9_Inver.createFile();
 		for (int i = 0; i < VO9_After.NumRecords(); i++)
 		{
-			ProgressBarGUI.Value = (int) (i * 100) / (int) VO9_After.NumRecords();;
+			ProgressBarGUI.Value = (i * 100) / (int) VO9_After.NumRecords();;
 			VO9_After.getAfter(inAfter, i);
 			
             if (inAfter.getCompany().Substring(0, 8) != "VO9DAGEN") // don't put in VO9INVER any entries where the company begins with VO9DAGEN.  That stands for Volvo Drive After GENerated, and those after entries do not need to go to VO9INVER
