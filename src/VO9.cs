@@ -240,8 +240,7 @@ public class VO9
 	}
 	public virtual string demoMGF(int inInt)
 	{
-		string rString = myMGF.getImage(inInt);
-		return rString;
+		return myMGF.getImage(inInt);
 	}
 	public virtual void  addToStack(string partNumber)
 	{
@@ -613,9 +612,7 @@ public class VO9
 		
 		VO9_Part.openFile();
 
-        string a = pn.ToUpper();
-
-		string b = a.Trim();
+		string b = pn.ToUpper().Trim();
 		b = parse(b);
 		myVO9_Part.setPartNumber(b);
 		if (VO9_Part.getPart(myVO9_Part))
@@ -949,8 +946,7 @@ public class VO9
 		string myDirectory = VO9_Files.Directory;
 		string PONumber = inPurchaseOrderNumber.PadRight(8);
 
-		string FrontDir = myDirectory;
-		string fileName = FrontDir + PONumber + ".VO9";
+		string fileName = myDirectory + PONumber + ".VO9";
 		
 		// now, does this file already exist?
 		if (System.IO.File.Exists(fileName))
