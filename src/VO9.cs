@@ -503,13 +503,13 @@ public class VO9
 		long minRecords = 500;
 		multiList1.Clear();
 		
-        string a = pn.ToUpper();
+        string upperPartNumber = pn.ToUpper();
 
 		//fill the stack according to the command or the part number
 		stackSize = 0;
         
-        string b = a;
-        b = parse(b);
+        string partNumber = upperPartNumber;
+        partNumber = parse(partNumber);
         
         if (inCommand.Equals("--"))
         {
@@ -529,7 +529,7 @@ public class VO9
         }
         else
         {
-            myVO9_Part.setPartNumber(b);
+            myVO9_Part.setPartNumber(partNumber);
             if (VO9_Part.getPart(myVO9_Part))
             {
                 addToStack(myVO9_Part.getPartNumber());
@@ -537,10 +537,10 @@ public class VO9
             else
             {
                 {
-                    System.String tempString = b.PadRight(18);
-                    b = tempString.Substring(0, 18);
+                    System.String tempString = partNumber.PadRight(18);
+                    partNumber = tempString.Substring(0, 18);
                 }
-                myVO9_Inver.setLine(b);
+                myVO9_Inver.setLine(partNumber);
                 if (VO9_Inver.getInver(myVO9_Inver))
                 {
                     addToStack(myVO9_Inver.getPartNumber());
@@ -612,26 +612,26 @@ public class VO9
 		
 		VO9_Part.openFile();
 
-		string b = pn.ToUpper().Trim();
-		b = parse(b);
-		myVO9_Part.setPartNumber(b);
+		string partNumber = pn.ToUpper().Trim();
+		partNumber = parse(partNumber);
+		myVO9_Part.setPartNumber(partNumber);
 		if (VO9_Part.getPart(myVO9_Part))
 		{
 			if (myVO9_Part.Superseded)
 			{
-				b = myVO9_Part.getSupersede();
+				partNumber = myVO9_Part.getSupersede();
 			}
 			else
 			{
-				b = pn;
+				partNumber = pn;
 			}
 		}
 		else
 		{
-			b = pn;
+			partNumber = pn;
 		}
 		VO9_Part.closeFile();
-		return b;
+		return partNumber;
 	}
 
 
@@ -642,7 +642,7 @@ public class VO9
 
     public virtual void F1(string inPartNumber)
 	{
-        string a = inPartNumber.ToUpper();
+        string upperPartNumber = inPartNumber.ToUpper();
 
 		VO9_Part.openFile();
 		VO9_Bin.openFile();
@@ -652,10 +652,10 @@ public class VO9
 		// part number entered in Ctrl window is inPartNumber. This partnumber must be looked up
 		// in the stock and part file.  We need to see if it is a stock part or match to
 		// a VOL part before launching the edit window and displaying info.
-		string b = a;
+		string partNumber = upperPartNumber;
 
-        b = parse(b);
-        myVO9_Part.setPartNumber(b);
+        partNumber = parse(partNumber);
+        myVO9_Part.setPartNumber(partNumber);
 		if (VO9_Part.getPart(myVO9_Part))
 		{
 			//found it in VO9, now check for stock data
@@ -668,16 +668,16 @@ public class VO9
 		else
 		{
 			//didn't find part in VO9, check for stock data
-			myVO9_Bin.setPartNumber(b);
+			myVO9_Bin.setPartNumber(partNumber);
 			if (VO9_Bin.getPart(myVO9_Bin, true))
 			{
-				myVO9_Part.init15(b);
+				myVO9_Part.init15(partNumber);
 			}
 			else
 			{
 				//didn't find part in VO9 db or stock db
-				myVO9_Part.init15(b);
-				myVO9_Bin.init15(b);
+				myVO9_Part.init15(partNumber);
+				myVO9_Bin.init15(partNumber);
 			}
 		}
 
