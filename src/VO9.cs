@@ -3081,22 +3081,22 @@ public class VO9
 	//start of invalid record checking
 	private bool invalidPart(VO9_Part inVO9_Part)
 	{
-		bool returnb = false;
-		bool bool2 = false;
-		bool2 = false;
+		bool isInvalid = false;
+		bool invalidCharFound = false;
+		invalidCharFound = false;
 		int length = inVO9_Part.getPartNumber().Trim().Length;
 		
 		for (int j = 0; j < length; j++)
 		{
 			if (inVO9_Part.getPartNumber()[j] < 32 || ('9' < inVO9_Part.getPartNumber()[j] && inVO9_Part.getPartNumber()[j] < 65 || 'Z' < inVO9_Part.getPartNumber()[j]))
-				bool2 = true;
+				invalidCharFound = true;
 		}
-		if (bool2)
+		if (invalidCharFound)
 		{
-			returnb = true;
+			isInvalid = true;
 		}
 		
-		return returnb;
+		return isInvalid;
 	}
 	public virtual System.Collections.ArrayList DatabaseUtilitiesPriceCheckInvalid()
 	{
