@@ -550,23 +550,23 @@ public class VO9
                 {
                     //didn't find item - find out where we are closest so we can
                     //get orientation and display a list
-                    long ssfit = VO9_Part.closeFit(myVO9_Part);
+                    long closestIndex = VO9_Part.closeFit(myVO9_Part);
                     long start;
 
-                    if (ssfit < minRecords)
+                    if (closestIndex < minRecords)
                     {
                         start = 0;
-                        minRecords = (ssfit < 20) ? 40 : ssfit;
+                        minRecords = (closestIndex < 20) ? 40 : closestIndex;
                     }
                     else
                     {
-                        start = ssfit - minRecords;
+                        start = closestIndex - minRecords;
                     }
                     long end;
-                    if (ssfit + minRecords > VO9_Part.NumRecords() - 1)
+                    if (closestIndex + minRecords > VO9_Part.NumRecords() - 1)
                         end = VO9_Part.NumRecords();
                     else
-                        end = ssfit + minRecords;
+                        end = closestIndex + minRecords;
 
                     for (long i = start; i < end; i++)
                     {
