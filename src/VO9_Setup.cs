@@ -545,8 +545,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit1r_leave()
 	{
 		try {
-			edit1r.Text = FloatWtoString(2, (float)float.Parse(edit1r.Text));
-			edit2t.Text = FloatWtoString(2, (float)float.Parse(edit1r.Text)-0.01f);
+			edit1r.Text = FloatWtoString(2, float.Parse(edit1r.Text));
+			edit2t.Text = FloatWtoString(2, float.Parse(edit1r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -569,7 +569,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit1n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit1n.Text = FloatWtoString(1, (float)float.Parse(edit1n.Text));
+			edit1n.Text = FloatWtoString(1, float.Parse(edit1n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -587,7 +587,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit1d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit1d.Text = FloatWtoString(1, (float)float.Parse(edit1d.Text));
+			edit1d.Text = FloatWtoString(1, float.Parse(edit1d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -605,7 +605,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit1p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit1p.Text = FloatWtoString(2, (float)float.Parse(edit1p.Text));
+			edit1p.Text = FloatWtoString(2, float.Parse(edit1p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -623,8 +623,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit2r_leave()
 	{
 		try {
-			edit2r.Text = FloatWtoString(2, (float)float.Parse(edit2r.Text));
-			edit3t.Text = FloatWtoString(2, (float)float.Parse(edit2r.Text)-0.01f);
+			edit2r.Text = FloatWtoString(2, float.Parse(edit2r.Text));
+			edit3t.Text = FloatWtoString(2, float.Parse(edit2r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -647,7 +647,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit2n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit2n.Text = FloatWtoString(1, (float)float.Parse(edit2n.Text));
+			edit2n.Text = FloatWtoString(1, float.Parse(edit2n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -665,7 +665,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit2d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit2d.Text = FloatWtoString(1, (float)float.Parse(edit2d.Text));
+			edit2d.Text = FloatWtoString(1, float.Parse(edit2d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -683,7 +683,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit2p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit2p.Text = FloatWtoString(2, (float)float.Parse(edit2p.Text));
+			edit2p.Text = FloatWtoString(2, float.Parse(edit2p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -701,8 +701,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit3r_leave()
 	{
 		try {
-			edit3r.Text = FloatWtoString(2, (float)float.Parse(edit3r.Text));
-			edit4t.Text = FloatWtoString(2, (float)float.Parse(edit3r.Text)-0.01f);
+			edit3r.Text = FloatWtoString(2, float.Parse(edit3r.Text));
+			edit4t.Text = FloatWtoString(2, float.Parse(edit3r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -725,7 +725,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit3n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit3n.Text = FloatWtoString(1, (float)float.Parse(edit3n.Text));
+			edit3n.Text = FloatWtoString(1, float.Parse(edit3n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -743,7 +743,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit3d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit3d.Text = FloatWtoString(1, (float)float.Parse(edit3d.Text));
+			edit3d.Text = FloatWtoString(1, float.Parse(edit3d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -761,7 +761,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit3p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit3p.Text = FloatWtoString(2, (float)float.Parse(edit3p.Text));
+			edit3p.Text = FloatWtoString(2, float.Parse(edit3p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -779,8 +779,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit4r_leave()
 	{
 		try {
-			edit4r.Text = FloatWtoString(2, (float)float.Parse(edit4r.Text));
-			edit5t.Text = FloatWtoString(2, (float)float.Parse(edit4r.Text)-0.01f);
+			edit4r.Text = FloatWtoString(2, float.Parse(edit4r.Text));
+			edit5t.Text = FloatWtoString(2, float.Parse(edit4r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -803,7 +803,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit4n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit4n.Text = FloatWtoString(1, (float)float.Parse(edit4n.Text));
+			edit4n.Text = FloatWtoString(1, float.Parse(edit4n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -821,7 +821,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit4d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit4d.Text = FloatWtoString(1, (float)float.Parse(edit4d.Text));
+			edit4d.Text = FloatWtoString(1, float.Parse(edit4d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -839,7 +839,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit4p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit4p.Text = FloatWtoString(2, (float)float.Parse(edit4p.Text));
+			edit4p.Text = FloatWtoString(2, float.Parse(edit4p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -857,8 +857,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit5r_leave()
 	{
 		try {
-			edit5r.Text = FloatWtoString(2, (float)float.Parse(edit5r.Text));
-			edit6t.Text = FloatWtoString(2, (float)float.Parse(edit5r.Text)-0.01f);
+			edit5r.Text = FloatWtoString(2, float.Parse(edit5r.Text));
+			edit6t.Text = FloatWtoString(2, float.Parse(edit5r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -881,7 +881,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit5n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit5n.Text = FloatWtoString(1, (float)float.Parse(edit5n.Text));
+			edit5n.Text = FloatWtoString(1, float.Parse(edit5n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -899,7 +899,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit5d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit5d.Text = FloatWtoString(1, (float)float.Parse(edit5d.Text));
+			edit5d.Text = FloatWtoString(1, float.Parse(edit5d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -917,7 +917,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit5p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit5p.Text = FloatWtoString(2, (float)float.Parse(edit5p.Text));
+			edit5p.Text = FloatWtoString(2, float.Parse(edit5p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -935,8 +935,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit6r_leave()
 	{
 		try {
-			edit6r.Text = FloatWtoString(2, (float)float.Parse(edit6r.Text));
-			edit7t.Text = FloatWtoString(2, (float)float.Parse(edit6r.Text)-0.01f);
+			edit6r.Text = FloatWtoString(2, float.Parse(edit6r.Text));
+			edit7t.Text = FloatWtoString(2, float.Parse(edit6r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -959,7 +959,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit6n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit6n.Text = FloatWtoString(1, (float)float.Parse(edit6n.Text));
+			edit6n.Text = FloatWtoString(1, float.Parse(edit6n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -977,7 +977,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit6d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit6d.Text = FloatWtoString(1, (float)float.Parse(edit6d.Text));
+			edit6d.Text = FloatWtoString(1, float.Parse(edit6d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -995,7 +995,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit6p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit6p.Text = FloatWtoString(2, (float)float.Parse(edit6p.Text));
+			edit6p.Text = FloatWtoString(2, float.Parse(edit6p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1013,8 +1013,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit7r_leave()
 	{
 		try {
-			edit7r.Text = FloatWtoString(2, (float)float.Parse(edit7r.Text));
-			edit8t.Text = FloatWtoString(2, (float)float.Parse(edit7r.Text)-0.01f);
+			edit7r.Text = FloatWtoString(2, float.Parse(edit7r.Text));
+			edit8t.Text = FloatWtoString(2, float.Parse(edit7r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1037,7 +1037,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit7n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit7n.Text = FloatWtoString(1, (float)float.Parse(edit7n.Text));
+			edit7n.Text = FloatWtoString(1, float.Parse(edit7n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1055,7 +1055,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit7d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit7d.Text = FloatWtoString(1, (float)float.Parse(edit7d.Text));
+			edit7d.Text = FloatWtoString(1, float.Parse(edit7d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1073,7 +1073,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit7p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit7p.Text = FloatWtoString(2, (float)float.Parse(edit7p.Text));
+			edit7p.Text = FloatWtoString(2, float.Parse(edit7p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1091,8 +1091,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit8r_leave()
 	{
 		try {
-			edit8r.Text = FloatWtoString(2, (float)float.Parse(edit8r.Text));
-			edit9t.Text = FloatWtoString(2, (float)float.Parse(edit8r.Text)-0.01f);
+			edit8r.Text = FloatWtoString(2, float.Parse(edit8r.Text));
+			edit9t.Text = FloatWtoString(2, float.Parse(edit8r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1115,7 +1115,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit8n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit8n.Text = FloatWtoString(1, (float)float.Parse(edit8n.Text));
+			edit8n.Text = FloatWtoString(1, float.Parse(edit8n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1133,7 +1133,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit8d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit8d.Text = FloatWtoString(1, (float)float.Parse(edit8d.Text));
+			edit8d.Text = FloatWtoString(1, float.Parse(edit8d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1151,7 +1151,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit8p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit8p.Text = FloatWtoString(2, (float)float.Parse(edit8p.Text));
+			edit8p.Text = FloatWtoString(2, float.Parse(edit8p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1169,8 +1169,8 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit9r_leave()
 	{
 		try {
-			edit9r.Text = FloatWtoString(2, (float)float.Parse(edit9r.Text));
-			edit10t.Text = FloatWtoString(2, (float)float.Parse(edit9r.Text)-0.01f);
+			edit9r.Text = FloatWtoString(2, float.Parse(edit9r.Text));
+			edit10t.Text = FloatWtoString(2, float.Parse(edit9r.Text)-0.01f);
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1193,7 +1193,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit9n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit9n.Text = FloatWtoString(1, (float)float.Parse(edit9n.Text));
+			edit9n.Text = FloatWtoString(1, float.Parse(edit9n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1211,7 +1211,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit9d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit9d.Text = FloatWtoString(1, (float)float.Parse(edit9d.Text));
+			edit9d.Text = FloatWtoString(1, float.Parse(edit9d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1229,7 +1229,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit9p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit9p.Text = FloatWtoString(2, (float)float.Parse(edit9p.Text));
+			edit9p.Text = FloatWtoString(2, float.Parse(edit9p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1247,7 +1247,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit10r_leave()
 	{
 		try {
-			edit10r.Text = FloatWtoString(2, (float)float.Parse(edit10r.Text));
+			edit10r.Text = FloatWtoString(2, float.Parse(edit10r.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1270,7 +1270,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit10n_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit10n.Text = FloatWtoString(1, (float)float.Parse(edit10n.Text));
+			edit10n.Text = FloatWtoString(1, float.Parse(edit10n.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1288,7 +1288,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit10d_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit10d.Text = FloatWtoString(1, (float)float.Parse(edit10d.Text));
+			edit10d.Text = FloatWtoString(1, float.Parse(edit10d.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The number you typed could not be converted.  Do you want it changed to the previous value?", "Number Invalid",MessageBoxButtons.YesNo);
@@ -1306,7 +1306,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void edit10p_leave(object source, System.EventArgs e)
 	{
 		try {
-			edit10p.Text = FloatWtoString(2, (float)float.Parse(edit10p.Text));
+			edit10p.Text = FloatWtoString(2, float.Parse(edit10p.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1324,7 +1324,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void editMinimum_leave(object source, System.EventArgs e)
 	{
 		try {
-			editMinimum.Text = FloatWtoString(2, (float)float.Parse(editMinimum.Text));
+			editMinimum.Text = FloatWtoString(2, float.Parse(editMinimum.Text));
 		} catch(FormatException){
 			int intYN;
 			intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
@@ -1342,7 +1342,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 	private void editRounding_leave(object source, System.EventArgs e)
 	{
 		try {
-			editRounding.Text = FloatWtoString(2, (float)float.Parse(editRounding.Text));
+			editRounding.Text = FloatWtoString(2, float.Parse(editRounding.Text));
 		} catch(FormatException){
 			int intYN;
 		intYN = (int)MessageBox.Show("The price you typed could not be converted.  Do you want it changed to the previous value?", "Price Invalid",MessageBoxButtons.YesNo);
