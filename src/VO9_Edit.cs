@@ -369,7 +369,7 @@ public class VO9_Edit : System.Windows.Forms.Form
 
     private string maxLength(string inStr, int inMax)
     {
-        if ((int)inStr.Length > inMax)
+        if (inStr.Length > inMax)
         {
             inStr = inStr.Substring(0, inMax);
         }
