@@ -1088,7 +1088,7 @@ public class VO9_Part
     public virtual float getListPrice()
     {
         float inRetVal = float.Parse(ShortListPriceString);
-        return (float)inRetVal;
+        return inRetVal;
     }
 
     public virtual void setListPrice(string inListPrice)
@@ -1123,7 +1123,7 @@ public class VO9_Part
     public virtual float getCostPrice()
     {
         float inRetVal = float.Parse(ShortCostPriceString);
-        return (float)inRetVal;
+        return inRetVal;
     }
 
     /// <summary>
