@@ -15,8 +15,7 @@ public class VO9_Part
     {
         get
         {
-            string inHRPN = PartNumber.PadRight(15);
-            return inHRPN;
+            return PartNumber.PadRight(15);
         }
 
     }
