@@ -1086,8 +1086,7 @@ public class VOL_Bin_subset
   public static System.String getPartNumberByIndex(int index)
   {
     RecordSeek(index);
-    System.String partNumber = ReadPartNumber();
-    return partNumber;
+    return ReadPartNumber();
   }
 
   /// <summary>
