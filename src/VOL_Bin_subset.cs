@@ -606,7 +606,7 @@ public class VOL_Bin_subset
       get
       {
           // Local array; the static record buffer is not touched.
-          byte[] byteRec = new byte[4];
+          byte[] bytes = new byte[4];
           int sec, min, hour, day, month, year;
 
           sec = LastUpdate.Second;
@@ -616,11 +616,11 @@ public class VOL_Bin_subset
           month = LastUpdate.Month;
           year = LastUpdate.Year - 1980;
 
-          byteRec[3] = (byte)(year << 1 | month >> 3);
-          byteRec[2] = (byte)((month & 0x7) << 5 | day);
-          byteRec[1] = (byte)(hour << 3 | (min >> 3));
-          byteRec[0] = (byte)((min & 0x7) << 5 | (sec >> 1));
-          return byteRec;
+          bytes[3] = (byte)(year << 1 | month >> 3);
+          bytes[2] = (byte)((month & 0x7) << 5 | day);
+          bytes[1] = (byte)(hour << 3 | (min >> 3));
+          bytes[0] = (byte)((min & 0x7) << 5 | (sec >> 1));
+          return bytes;
       }
   }
 
