@@ -141,8 +141,8 @@ public partial class VO9_GUI:Form {
 
     private void menuItemStockSearchDesc_Click(object sender, EventArgs e) {
         VO9_SearchWord mySearchWindow = new VO9_SearchWord();
-        DialogResult a = mySearchWindow.ShowDialog();
-        if (a == DialogResult.OK) {
+        DialogResult result = mySearchWindow.ShowDialog();
+        if (result == DialogResult.OK) {
             EnterPartnumberEdit.Text = "Working...";
             HeaderListbox.Items.Clear();
             HeaderListbox.Items.Add("PART-NUMBER.... DESCRIPTION...................   PRICE BIN... QTY NOTES..... YTD");
@@ -295,8 +295,8 @@ public partial class VO9_GUI:Form {
 
     private void menuItemPriceSearchDesc_Click(object sender, EventArgs e) {
         VO9_SearchWord mySearchWindow = new VO9_SearchWord();
-        DialogResult a = mySearchWindow.ShowDialog();
-        if (a == DialogResult.OK) {
+        DialogResult result = mySearchWindow.ShowDialog();
+        if (result == DialogResult.OK) {
             EnterPartnumberEdit.Text = "Working...";
             HeaderListbox.Items.Clear();
             HeaderListbox.Items.Add("PART-NUMBER.... DESCRIPTION...................   PRICE BIN... QTY NOTES..... YTD");
@@ -356,27 +356,27 @@ public partial class VO9_GUI:Form {
     }
 
     private void DataDisplayListbox_selectedIndexChanged(Object source, EventArgs e) {
-        string a = "";
+        string partNumber = "";
         if (DataDisplayListbox.SelectedIndex != -1) {       //fixes the mouse will clear out the old stuff
-            string b = DataDisplayListbox.SelectedItem.ToString();
-            if (b.Substring(0, 3).Equals("INF") | b.Substring(0, 3).Equals("Y1:") | b.Substring(0, 3).Equals("VOL") | b.Substring(0, 3).Equals("QUA") | b.Substring(0, 3).Equals("MIN") | b.Substring(17, 3).Equals("SEE") | b.Substring(0, 3).Equals("Buy")) {
+            string selectedLine = DataDisplayListbox.SelectedItem.ToString();
+            if (selectedLine.Substring(0, 3).Equals("INF") | selectedLine.Substring(0, 3).Equals("Y1:") | selectedLine.Substring(0, 3).Equals("VOL") | selectedLine.Substring(0, 3).Equals("QUA") | selectedLine.Substring(0, 3).Equals("MIN") | selectedLine.Substring(17, 3).Equals("SEE") | selectedLine.Substring(0, 3).Equals("Buy")) {
                 return;
             }
-            if (b.Substring(0, 3).Equals("Rev")) {		// RECORD VERSION oddball
-                int c = b.IndexOf(">");
+            if (selectedLine.Substring(0, 3).Equals("Rev")) {		// RECORD VERSION oddball
+                int start = selectedLine.IndexOf(">");
                 EnterPartnumberEdit.Focus();
-                a = b.Substring(c - 17, 15);
+                partNumber = selectedLine.Substring(start - 17, 15);
             } else {
-                int d = HeaderListbox.Items[0].ToString().IndexOf("PART-NUMBER");
+                int start = HeaderListbox.Items[0].ToString().IndexOf("PART-NUMBER");
                 EnterPartnumberEdit.Focus();
                 try {
-                    a = b.Substring(d, 15);
+                    partNumber = selectedLine.Substring(start, 15);
                 }
                 catch (ArgumentOutOfRangeException) {
-                    a = "";
+                    partNumber = "";
                 }
             }
-            EnterPartnumberEdit.Text = a;
+            EnterPartnumberEdit.Text = partNumber;
         }
     }
 }
