@@ -716,8 +716,8 @@ public partial class VO9_GUI : Form {
 	/// </summary>
 	private void displayPictures(System.Collections.ArrayList inVector) {
 	    if(Xref_MGF.openFile() == true) {
-		    System.Collections.ArrayList randParm = null;
-		    string dataItem, parta = "";
+		    System.Collections.ArrayList imageNames = null;
+		    string dataItem, pictureKey = "";
 		    windowCount = -1;
 		    if(menuItemViewPictures.Checked && VO9_Files.getRegPartLookupCount() <= VO9_Files.getRegPartPictureCountLimit()) {
 				for (int i = 0; i < inVector.Count; i++) {
@@ -725,21 +725,21 @@ public partial class VO9_GUI : Form {
 					// 41, inside short rows.
 					dataItem = ((string)inVector[i]) + "                                        ";
 					if(menuItemOptionsAftermarket.Checked & dataItem.Substring(0,15).Equals("           +SEE") ) {
-						parta  = dataItem.Substring(16,3) + dataItem.Substring(27,15);
-						randParm = myVO9.lookupMGF(parta);
+						pictureKey  = dataItem.Substring(16,3) + dataItem.Substring(27,15);
+						imageNames = myVO9.lookupMGF(pictureKey);
 					} else if(!dataItem.Substring(0,3).Equals("Rev") &
 					          !dataItem.Substring(0,3).Equals("INF") &
 							  !dataItem.Substring(0,3).Equals("Y1:") &
 							  !dataItem.Substring(0,3).Equals("VOL") &
 							  !dataItem.Substring(0,3).Equals("QUA") &
 							  !dataItem.Substring(0,3).Equals("MIN") ) {
-						parta  = "VOL" + dataItem.Substring(0,15);
-						randParm = myVO9.lookupMGF(parta);
+						pictureKey  = "VOL" + dataItem.Substring(0,15);
+						imageNames = myVO9.lookupMGF(pictureKey);
 					} else { 
-						randParm = null;
+						imageNames = null;
 					}
-					if(randParm != null) {
-						for (int j = 0; j < randParm.Count; j++) {
+					if(imageNames != null) {
+						for (int j = 0; j < imageNames.Count; j++) {
 					        // Each image takes the next window, but the count is held at windowMax
 					        // - 1. With 22 images, the first 19 each get a window and the last
 					        // three take turns in window 19, so the final one is left showing.
@@ -749,10 +749,10 @@ public partial class VO9_GUI : Form {
 					        }
 					        if(myPicture[windowCount] == null) { myPicture[windowCount] = new Xref_Picture(windowCount,VO9_Files.MyRegStr); }
 					        try {
-						        	string inImage = ((string)randParm[j]).Trim();
+						        	string inImage = ((string)imageNames[j]).Trim();
 						        	myPicture[windowCount].setImage(VO9_Files.Directory + inImage,
 						        	                       VO9_Files.Directory + defaultImage);
-					        		myPicture[windowCount].Text = parta;
+					        		myPicture[windowCount].Text = pictureKey;
 					        		myPicture[windowCount].Show();
 					        		myPicture[windowCount].Focus();
 						        	myPicture[windowCount].sizeImage(menuItemViewCropPictureWindows.Checked);
