@@ -554,10 +554,10 @@ public partial class VO9_GUI : Form {
 		windowCount = windowMax - 1;
         Xref_MGF.openFile();
 		for(int i = 0; i < windowMax; i++) {
-	        int partCount = (int)System.Math.Round(myRandom.NextDouble()*8804);
+	        int randomOffset = (int)System.Math.Round(myRandom.NextDouble()*8804);
 	        if(myPicture[i] == null) { myPicture[i] = new Xref_Picture(i,VO9_Files.MyRegStr); }
 			try {
-	        	string randParm = myVO9.demoMGF(638 + partCount);
+	        	string randParm = myVO9.demoMGF(638 + randomOffset);
 	        	myPicture[i].setImage(VO9_Files.Directory +randParm,
 						         	  VO9_Files.Directory + defaultImage);
 				myPicture[i].Text = randParm.Substring(7).ToUpper();
@@ -603,11 +603,11 @@ public partial class VO9_GUI : Form {
 	/// </summary>
 	public virtual void demoCallBack(System.Object sender, System.EventArgs e) {
 		int i = this.demoCount;
-        int  partCount    = (int)System.Math.Round(myRandom.NextDouble()*8804);
+        int  randomOffset    = (int)System.Math.Round(myRandom.NextDouble()*8804);
         Xref_MGF.openFile();
         if(myPicture[i] == null) { myPicture[i] = new Xref_Picture(i,VO9_Files.MyRegStr); }
 		try {
-        	string randParm = myVO9.demoMGF(638 + partCount);
+        	string randParm = myVO9.demoMGF(638 + randomOffset);
         	myPicture[i].setImage(VO9_Files.Directory +randParm,
 					         	  VO9_Files.Directory + defaultImage);
 			myPicture[i].Text = randParm.Substring(7).ToUpper();
