@@ -24,11 +24,11 @@
               {
                   hidePictures();
                   DataDisplayListbox.BeginUpdate();
-                  DataDisplayListbox.SelectedIndex = (int)(myVector.Count / 2);
+                  DataDisplayListbox.SelectedIndex = myVector.Count / 2;
                   int delta = DataDisplayListbox.TopIndex;
-                  int delta2 = (int)(myVector.Count / 2) - delta;
-                  DataDisplayListbox.SelectedIndex = (int)(myVector.Count / 2) + (int)(delta2 / 2);
-                  DataDisplayListbox.SelectedIndex = (int)(myVector.Count / 2);
+                  int delta2 = myVector.Count / 2 - delta;
+                  DataDisplayListbox.SelectedIndex = myVector.Count / 2 + delta2 / 2;
+                  DataDisplayListbox.SelectedIndex = myVector.Count / 2;
                   DataDisplayListbox.EndUpdate();
               }
               else
