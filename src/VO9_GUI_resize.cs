@@ -290,8 +290,8 @@ public partial class VO9_GUI : Form
 		// The label takes the left half minus 60 and the edit box starts at the midpoint with half
 		// the width minus 90. At width 1000 that gives a 440-wide label and a 410-wide edit box at
 		// x = 500.
-		EnterPartnumberLabel.Width = (int)((DesktopBounds.Width / 2)-60);
-		EnterPartnumberEdit.Width = (int) ((DesktopBounds.Width / 2)-90);
+		EnterPartnumberLabel.Width = (DesktopBounds.Width / 2)-60;
+		EnterPartnumberEdit.Width = (DesktopBounds.Width / 2)-90;
 		EnterPartnumberEdit.Location = new System.Drawing.Point(
 			(DesktopBounds.Width / 2), 
 			72);
