@@ -343,14 +343,12 @@
 
           private string center(string inString , int inWidth )
           {
-              string tmp = inString.PadLeft((inWidth+inString.Length)/2);
-              return tmp;
+              return inString.PadLeft((inWidth+inString.Length)/2);
           }
 
           private string center80(string inString)
           {
-              string tmp = inString.PadLeft((80 + inString.Length) / 2);
-              return tmp;
+              return inString.PadLeft((80 + inString.Length) / 2);
           }
 
           //* Private method to handle the "OnClick" event of the File.Print
