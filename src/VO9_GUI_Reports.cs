@@ -495,8 +495,8 @@ public partial class VO9_GUI : System.Windows.Forms.Form{
 
     HeaderListbox.Items.Add("");    
     HeaderListbox.Items.Add(StockSortBin.Text);
-    VO9_SortBinGUI ExportStock = new VO9_SortBinGUI(this);
-    ExportStock.Visible=true;
+    VO9_SortBinGUI mySortBinGUI = new VO9_SortBinGUI(this);
+    mySortBinGUI.Visible=true;
   }
 
   public void StockSortBin_callback(bool showQty, bool rightJustify, string MinBin, string MaxBin){
