@@ -173,14 +173,14 @@ public partial class VO9_GUI : System.Windows.Forms.Form{
 
 	public virtual void POBatchDelete_click(Object source, System.EventArgs e){  		/* Batch delete of a purchase order. ********* */
   		DialogResult result;
-  		bool ezCheck=false;
+  		bool undo=false;
   		Checkin.InitialDirectory=VO9_Files.Directory;
   		Checkin.Filter="Ixvovo purchase order files (*.VO9)|*.VO9|All files (*.*)|*.*";
   		Checkin.FilterIndex=1;	result=Checkin.ShowDialog();
   		if (result==DialogResult.OK){
     		result=MessageBox.Show("Do you want to undo the quantity on order for each of the parts included in this Purchase Order?  If you click YES, the order will be undone and the parts will still need to be ordered.  If you click NO, the parts will stay on order and can not be re-ordered until this order is checked in by hand.","Delete Purchase Order",MessageBoxButtons.YesNo);
-    		if (result==DialogResult.Yes) ezCheck=true;
-    		myVector=myVO9.POBatchDelete(Checkin.FileName,ezCheck);
+    		if (result==DialogResult.Yes) undo=true;
+    		myVector=myVO9.POBatchDelete(Checkin.FileName,undo);
 	    	HeaderListbox.Items.Clear();    
 		    HeaderListbox.Items.Add("#### QTY PART-NUMBER.... BIN#.. QTY  MIN  MAX ORD  PO#..... ORD_DATE    COST"); 
     		HeaderListbox.Items.Add("");    
