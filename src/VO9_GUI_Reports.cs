@@ -120,13 +120,13 @@ public partial class VO9_GUI : System.Windows.Forms.Form{
     	myVO9.POReorderReport();
   }
 
-  public virtual void POReorderReport_return(System.Collections.ArrayList myVector){
+  public virtual void POReorderReport_return(System.Collections.ArrayList inVector){
     HeaderListbox.Items.Clear();    
     HeaderListbox.Items.Add("F4## QTY PART-NUMBER.... BIN#.. QTY  MIN  MAX  ORD PO#..... ORD_DATE     COST"); 
 
     HeaderListbox.Items.Add("");    
     HeaderListbox.Items.Add(POBuildVO9PO.Text);
-    displayVector(myVector);
+    displayVector(inVector);
     hidePictures();
   	EnterPartnumberEdit.Text="";
     EnterPartnumberEdit.Focus();
