@@ -2946,9 +2946,9 @@ public class VO9
 		return multiList1;
 	}
 	
-	public void InfoFromExcelCallback(System.Collections.ArrayList multiList1, int myFieldSelection)
+	public void InfoFromExcelCallback(System.Collections.ArrayList inSummary, int inFieldSelection)
 	{
-		myVO9_GUI.InfoFromExcelCallback(multiList1, myFieldSelection);
+		myVO9_GUI.InfoFromExcelCallback(inSummary, inFieldSelection);
 	}
 
 	//compare each pn and next pn

@@ -174,14 +174,14 @@ public partial class VO9_GUI:Form {
         myVO9.ImportInfoFromExcel();
     }
 
-    public void InfoFromExcelCallback(ArrayList multiList1, int myFieldSelection) {
+    public void InfoFromExcelCallback(ArrayList inSummary, int inFieldSelection) {
         HeaderListbox.Items.Clear();
         HeaderListbox.Items.Add("                      SUMMARY OF EXCEL IMPORT INTO STOCK FILE");
         HeaderListbox.Items.Add("");
         HeaderListbox.Items.Add(menuImportInfoFromExcel.Text);
-        myVector = multiList1;
+        myVector = inSummary;
 
-        displayVectorFullyQuick(multiList1);
+        displayVectorFullyQuick(inSummary);
 
         hidePictures();
 
