@@ -3224,7 +3224,7 @@ public class VO9
         long myNumRecords = VO9_After.NumRecords();
 		for (int i = 0; i < VO9_Part.NumRecords(); i++)
 		{
-			ProgressBarGUI.Value = (i * 100) / (int) VO9_Part.NumRecords();;
+			ProgressBarGUI.Value = (i * 100) / (int) VO9_Part.NumRecords();
 			VO9_Part.getPartByIndex(myVO9_Part, i);
 		}
 		ProgressBarGUI.Dispose();
@@ -3252,7 +3252,7 @@ public class VO9
 		VO9_Inver.createFile();
 		for (int i = 0; i < VO9_After.NumRecords(); i++)
 		{
-			ProgressBarGUI.Value = (i * 100) / (int) VO9_After.NumRecords();;
+			ProgressBarGUI.Value = (i * 100) / (int) VO9_After.NumRecords();
 			VO9_After.getAfter(inAfter, i);
 			
             if (inAfter.getCompany().Substring(0, 8) != "VO9DAGEN") // don't put in VO9INVER any entries where the company begins with VO9DAGEN.  That stands for Volvo Drive After GENerated, and those after entries do not need to go to VO9INVER

@@ -264,7 +264,6 @@
               System.Console.Out.WriteLine("WinIOException creating VO9_out.txt");
           }
 
-          Process myProcess = Process.GetCurrentProcess();
           try
           {
               Process.Start("notepad.exe ",
@@ -285,7 +284,6 @@
           private void menuItemFileExportPickList_click(System.Object source, System.EventArgs e)
           {
 
-          Process myProcess = Process.GetCurrentProcess();
           try
           {
               Process.Start("notepad.exe",
@@ -673,7 +671,6 @@
           /// <param name="e"></param>
           private void menuItemHelpHugWeb_click(System.Object source, System.EventArgs e)
           {
-              Process myProcess = Process.GetCurrentProcess();
               try
               {
               Process.Start("http://www.vendorweb.example");
@@ -691,7 +688,6 @@
           /// <param name="e"></param>
           private void menuItemHelpSeldelin_click(System.Object source, System.EventArgs e)
           {
-              Process myProcess = Process.GetCurrentProcess();
               try
               {
               Process.Start("http://www.partshelp.example");
@@ -704,7 +700,6 @@
 
           private void menuItemHelpUpdates_Click(object sender, EventArgs e)
           {
-              Process myProcess = Process.GetCurrentProcess();
               try
               {
               Process.Start("http://www.partshelp.example/vo9win");

@@ -300,7 +300,7 @@ public partial class VO9_GUI : Form
 		HeaderListbox.Width = DesktopBounds.Width - distance;
 		DataDisplayListbox.Width = DesktopBounds.Width - distance;
 		//resize Labels and Text fields
-		int fontHeight = (int)fontButtonFunction.Size;;
+		int fontHeight = (int)fontButtonFunction.Size;
 
 		// Button height fits two lines of the button font plus 2. The bar height adds 20 instead
 		// and is used only to lift the button row from the bottom. A 9pt font gives 20 and 38.

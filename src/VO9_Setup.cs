@@ -199,7 +199,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 		editAccentcolor.Text = Convert.ToString(VO9_Files.getAccentColor());
 		checkBoxSecurity.Checked = VO9_Files.getSecurity() == 'Y';
 		radioButtonCost.Checked = !VO9_Files.ListBased;
-		radioButtonList.Checked = VO9_Files.ListBased;;
+		radioButtonList.Checked = VO9_Files.ListBased;
 
 		edit1r.Text = FloatWtoString(2, VO9_Files.getCustomR(0));
 		edit1r_leave();
@@ -1688,7 +1688,7 @@ public class VO9_Setup : System.Windows.Forms.Form
 		VO9_Files.setAccentColor(editAccentcolor.Text);
 		VO9_Files.setSecurity(checkBoxSecurity.Checked);
 
-		VO9_Files.ListBased = radioButtonList.Checked;;
+		VO9_Files.ListBased = radioButtonList.Checked;
 		VO9_Files.setCustomR(0, edit1r.Text);
 		VO9_Files.setCustomPercent(0, edit1n.Text);
 		VO9_Files.setCustomDivisor(0, edit1d.Text);
