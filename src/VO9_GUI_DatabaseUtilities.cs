@@ -362,7 +362,7 @@ public partial class VO9_GUI:Form {
             if (selectedLine.Substring(0, 3).Equals("INF") | selectedLine.Substring(0, 3).Equals("Y1:") | selectedLine.Substring(0, 3).Equals("VOL") | selectedLine.Substring(0, 3).Equals("QUA") | selectedLine.Substring(0, 3).Equals("MIN") | selectedLine.Substring(17, 3).Equals("SEE") | selectedLine.Substring(0, 3).Equals("Buy")) {
                 return;
             }
-            if (selectedLine.Substring(0, 3).Equals("Rev")) {		// RECORD VERSION oddball
+            if (selectedLine.Substring(0, 3).Equals("Rev")) {		// reverse supersede row
                 int start = selectedLine.IndexOf(">");
                 EnterPartnumberEdit.Focus();
                 partNumber = selectedLine.Substring(start - 17, 15);
